@@ -1,0 +1,105 @@
+using System;
+using System.Windows.Forms;
+
+namespace GARVATRA.Forms
+{
+    public partial class frmAddTarget : MetroFramework.Forms.MetroForm
+    {
+        public frmAddTarget()
+        {
+            InitializeComponent();
+        }
+
+        private void btnAdd_Click(object sender, EventArgs e)
+        {
+            // Both bounds are inclusive and are re-read from the text boxes on every pass. With
+            // the defaults 1 and 10, this adds ten targets numbered 1 to 10. If first is above
+            // last, nothing is added.
+            for (int i = Convert.ToInt32(updnInitSecondsFirst.Text); i <= Convert.ToInt32(updnInitSecondsLast.Text); i++)
+            {
+                if (radioPT61.Checked)
+                    Program.system.AddTarget(i, clsTarget.TYPE.PT61);
+                else if (radioMover.Checked)
+                    Program.system.AddTarget(i, clsTarget.TYPE.MOVER);
+
+                // The main form is refreshed after each target rather than once at the end, so it
+                // reflects every addition as it happens.
+                Program.main_form.UpdateTargets();
+            }
+
+            // The button starts as "Cancel" and is relabelled "Done" once at least one add has
+            // run.
+            metroButtonDone.Text = "Done";
+        }
+
+        private void btnPlusFirst_Click(object sender, EventArgs e)
+        {
+            int temp = Convert.ToInt32(updnInitSecondsFirst.Text);
+
+            if (temp >= 1)
+            {
+                temp++;
+                updnInitSecondsFirst.Text = Convert.ToString(temp);
+            }
+        }
+
+        private void btnMinusFirst_Click(object sender, EventArgs e)
+        {
+            int temp = Convert.ToInt32(updnInitSecondsFirst.Text);
+
+            if (temp >= 1)
+            {
+                temp--;
+                updnInitSecondsFirst.Text = Convert.ToString(temp);
+            }
+        }
+
+        private void btnPlusLast_Click(object sender, EventArgs e)
+        {
+            int temp = Convert.ToInt32(updnInitSecondsLast.Text);
+
+            if (temp >= 1)
+            {
+                temp++;
+                updnInitSecondsLast.Text = Convert.ToString(temp);
+            }
+        }
+
+        private void btnMinusLast_Click(object sender, EventArgs e)
+        {
+            int temp = Convert.ToInt32(updnInitSecondsLast.Text);
+
+            if (temp >= 1)
+            {
+                temp--;
+                updnInitSecondsLast.Text = Convert.ToString(temp);
+            }
+        }
+
+        private void updnInitSecondsFirst_TextChanged(object sender, EventArgs e)
+        {
+            int lastTargetNumber = Convert.ToInt32(updnInitSecondsLast.Text);
+            int firstTargetNumber = Convert.ToInt32(updnInitSecondsFirst.Text);
+            // Raising first above last pulls last up to match. That assignment raises the last
+            // box's TextChanged, which finds the values equal and stops, so the two handlers do
+            // not loop.
+            if (lastTargetNumber < firstTargetNumber) updnInitSecondsLast.Text = Convert.ToString(firstTargetNumber);
+        }
+
+        private void updnInitSecondsLast_TextChanged(object sender, EventArgs e)
+        {
+            int lastTargetNumber = Convert.ToInt32(updnInitSecondsLast.Text);
+            int firstTargetNumber = Convert.ToInt32(updnInitSecondsFirst.Text);
+            // Lowering last below first pulls first down to match, keeping first no greater than
+            // last from either side.
+            if (lastTargetNumber < firstTargetNumber) updnInitSecondsFirst.Text = Convert.ToString(lastTargetNumber);
+        }
+
+        private void metroButtonDone_Click(object sender, EventArgs e)
+        {
+            // The form is hidden, not closed, so the same instance keeps its entered numbers and
+            // chosen type for the next showing.
+            this.Hide();
+        }
+    }
+}

@@ -1,0 +1,16 @@
+namespace GARVATRA
+{
+
+    /// <summary>
+    /// NORMAL is the type this dialog asks for when it opens its own port.
+    /// </summary>
+    public enum COM_PORT_TYPE { TARGET, PTX, NORMAL };
+
+    public enum HIT_STYLE { OFF, BOB, DIE };
+
+    public enum LOCATIONS { POS_HOME, POS_1, POS_2, POS_3, POS_4, 
+                            POS_5, POS_6, POS_7, POS_8, POS_9 };
+
+    public enum ACTION { NONE, FRND, EDGE, FOE, DOWN, TOGGLE,
+                           MOVE, DELAY, PAUSE};
+}
