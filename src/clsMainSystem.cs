@@ -818,10 +818,8 @@ namespace GARVATRA
                                     // clsTargetAction count as target actions.
                                     if (a.GetType().BaseType.Name == "clsTargetAction")
                                     {
-                                        // Columns are matched to target numbers 1..N by position,
-                                        // so ranges whose targets are not numbered 1..N lose
-                                        // actions in the file.
-                                        if (((clsTargetAction)a).target.GetTargetNumber() == target + 1)
+                                        // Columns follow the range's targets, as LoadCSV reads them.
+                                        if (((clsTargetAction)a).target == range.GetTargets()[target])
                                         {
                                             s.Append(Convert.ToString(a) + ",");
                                             action_found = true;
@@ -920,7 +918,7 @@ namespace GARVATRA
                     {
                         if (a.GetType().BaseType.Name == "clsTargetAction")
                         {
-                            if (((clsTargetAction)a).target.GetTargetNumber() == target + 1)
+                            if (((clsTargetAction)a).target == Targets[target])
                             {
                                 s.Append(Convert.ToString(a) + ",");
                                 action_found = true;

@@ -13,4 +13,7 @@ namespace GARVATRA
 
     public enum ACTION { NONE, FRND, EDGE, FOE, DOWN, TOGGLE,
                            MOVE, DELAY, PAUSE};
+
+    // The status character the PTX answers for a slot.
+    public enum SLOT_STATUS { EMPTY = '0', ENGAGED = '1', PTX_NOT_SEEN = '2' };
 }

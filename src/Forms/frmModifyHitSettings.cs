@@ -1,6 +1,5 @@
 using System;
 using System.Windows.Forms;
-using GARVATRA.Classes;
 using GARVATRA.Panels;
 using MetroFramework.Forms;
 

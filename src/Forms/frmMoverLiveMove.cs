@@ -2,7 +2,6 @@ using System;
 using System.Linq;
 using System.Windows.Forms;
 using MetroFramework.Forms;
-using GARVATRA.Classes;
 using GARVATRA.Panels;
 
 namespace GARVATRA.Forms
