@@ -1,4 +1,7 @@
+using System;
+using System.Linq;
 using System.Windows.Forms;
+using GARVATRA.Forms;
 using MetroFramework.Controls;
 using Xunit;
 
@@ -23,7 +26,7 @@ namespace GARVATRA.Tests
         }
 
         [Fact]
-        public void PasskeyWithALetter_StaysLocked_ShowingTheLettersWarning()
+        public void PasskeyWithALetter_StaysLocked_ShowingTheLettersWarning() => TestSystem.OnUiThread(() =>
         {
             PRIDEVIO form = ShowLocked();
             Assert.True(TestSystem.Field<MetroPanel>(form, "LockScreen").Visible);
@@ -34,10 +37,10 @@ namespace GARVATRA.Tests
             Assert.True(TestSystem.Field<MetroLabel>(form, "letterLabel").Visible);
             Assert.False(TestSystem.Field<MetroLabel>(form, "WrongLabel").Visible);
             Assert.False(PRIDEVIO.hasBeenEntered);
-        }
+        });
 
         [Fact]
-        public void WrongPasskey_StaysLocked_ShowingTheWrongKeyLabel()
+        public void WrongPasskey_StaysLocked_ShowingTheWrongKeyLabel() => TestSystem.OnUiThread(() =>
         {
             PRIDEVIO form = ShowLocked();
 
@@ -47,6 +50,61 @@ namespace GARVATRA.Tests
             Assert.True(TestSystem.Field<MetroLabel>(form, "WrongLabel").Visible);
             Assert.False(TestSystem.Field<MetroLabel>(form, "letterLabel").Visible);
             Assert.False(PRIDEVIO.hasBeenEntered);
-        }
+        });
+
+        private static bool OnTop(Control panel) => panel.Parent.Controls.GetChildIndex(panel) == 0;
+
+        [Fact]
+        public void Tiles_BringTheirPanelsToFront_AndBadgesCountRangesAndPrograms() => TestSystem.OnUiThread(() =>
+        {
+            PRIDEVIO form = TestSystem.Start();
+            Assert.Equal(new[] { "You must create ranges before creating programs" },
+                TestSystem.MessageBoxes(() => TestSystem.Click(form, "btnPrograms_Click")));
+
+            clsRange range = TestSystem.Range(null);
+            range.AddProgram(new clsProgramSequence("A", 1));
+            range.AddProgram(new clsProgramSequence("B", 1));
+
+            TestSystem.Click(form, "btnRanges_Click");
+            Assert.True(OnTop(form.pnlRangeConfig));
+            TestSystem.Click(form, "btnTGT_Click");
+            Assert.True(OnTop(form.pnlTargetConfig));
+            TestSystem.Click(form, "metroTileViewLog_Click");
+            Assert.True(OnTop(form.pnlLog));
+            TestSystem.Click(form, "btnHome_Click");
+            Assert.True(OnTop(form.pnlIntro));
+            TestSystem.Click(form, "btnPrograms_Click");
+            Assert.True(OnTop(form.listRangeProgramPanels.Single(p => p.GetRange() == "R")));
+            TestSystem.Click(form, "HelpTile_Click");
+            Assert.True(form.frmAbout.Visible);
+            form.frmAbout.Hide();
+
+            Assert.Equal("1", TestSystem.Field<Label>(form, "label1").Text);
+            Assert.Equal("2", form.labelPrgCnt.Text);
+
+            // With more ranges, Programs asks which range's programs to show.
+            Program.system.AddRange("S", true, true);
+            form.UpdateRanges();
+            frmChangeRange choice = new frmChangeRange();
+            ComboBox ranges = TestSystem.Field<ComboBox>(choice, "metroCmbbxRanges");
+            Assert.Equal(new[] { "R", "S" }, ranges.Items.Cast<string>());
+            ranges.SelectedItem = "S";
+            TestSystem.Click(choice, "metroButtonOk_Click");
+            Assert.True(OnTop(form.listRangeProgramPanels.Single(p => p.GetRange() == "S")));
+        });
+
+        [Fact]
+        public void Log_TimeStampsEachLine_AndShowsAMsgBoxExceptionsMessage() => TestSystem.OnUiThread(() =>
+        {
+            PRIDEVIO form = TestSystem.Start();
+
+            form.LogInfo("info line");
+            Assert.Equal(new[] { "Target does not exist in this range" },
+                TestSystem.MessageBoxes(() => form.LogError(new MsgBoxException("Target does not exist in this range", new NullReferenceException()))));
+
+            string[] lines = TestSystem.LogLines().Cast<string>().ToArray();
+            Assert.Matches(@"^\d{4}-\d\d-\d\d \d\d:\d\d:\d\d INFO: info line$", lines[0]);
+            Assert.EndsWith("ERROR: MsgBoxException: Target does not exist in this range", lines[1]);
+        });
     }
 }

@@ -6,12 +6,12 @@ namespace GARVATRA.Tests
 {
     public class MainSystemTests
     {
-        private const string NEW_FORMAT =
+        internal const string NEW_FORMAT =
             "FreeTargets,3\r\nPT61:1,PT61:2,MOVER:5\r\nRanges,1\r\nRangeName,Alpha,\r\nTarget,2\r\nPT61:1,PT61:2\r\n" +
             "Programs,1\r\nProgramName,P1\r\nSeconds,3\r\n0,FOE,\r\n1,PAUSE,PAUSE\r\n2,,DOWN\r\n";
 
         [Fact]
-        public void LoadCSV_NewFormat_GivesRangesTargetsAndPrograms()
+        public void LoadCSV_NewFormat_GivesRangesTargetsAndPrograms() => TestSystem.OnUiThread(() =>
         {
             TestSystem.Start();
             Program.system.LoadCSV(TestSystem.WriteFile(NEW_FORMAT));
@@ -29,10 +29,10 @@ namespace GARVATRA.Tests
             Assert.Same(range.GetTarget(0), foe.target);
             Assert.IsType<clsRangeAction>(program.GetSecondActions(1).Single());
             Assert.Same(range.GetTarget(1), ((clsPT61Action)program.GetSecondActions(2).Single()).target);
-        }
+        });
 
         [Fact]
-        public void LoadCSV_OldFormat_GivesOneRangeOfPT61sAndProgramPTX1()
+        public void LoadCSV_OldFormat_GivesOneRangeOfPT61sAndProgramPTX1() => TestSystem.OnUiThread(() =>
         {
             TestSystem.Start();
             Program.system.LoadCSV(TestSystem.WriteFile(
@@ -44,10 +44,10 @@ namespace GARVATRA.Tests
             clsProgramSequence program = range.GetProgramByName("PTX1");
             Assert.Equal(ACTION.FRND, program.GetSecondActions(0).Single().action);
             Assert.Same(range.GetTarget(1), ((clsPT61Action)program.GetSecondActions(1).Single()).target);
-        }
+        });
 
         [Fact]
-        public void SaveCSV_ThenLoadCSV_GivesTheSameConfiguration()
+        public void SaveCSV_ThenLoadCSV_GivesTheSameConfiguration() => TestSystem.OnUiThread(() =>
         {
             TestSystem.Start();
             // Targets numbered 3 and 4: the columns follow the range's targets, not the numbers 1..N.
@@ -62,6 +62,6 @@ namespace GARVATRA.Tests
 
             Assert.Equal(File.ReadAllText(first), File.ReadAllText(second));
             Assert.Contains("0,FOE,\r\n1,PAUSE,PAUSE\r\n2,,DOWN", File.ReadAllText(second));
-        }
+        });
     }
 }
