@@ -138,12 +138,13 @@ namespace GARVATRA
             //base class implements empty method
         }
 
-        // Sends packet if port is open
+        // Sends packet, opening the port first if it is closed
         public virtual void SendPacket(clsPacket pkt)
         {
             try
             {
-                // A closed port drops the packet silently rather than opening it.
+                if (!port.IsOpen)
+                    OpenPort();
                 if (port.IsOpen)
                     port.Write(pkt.GetByteArray(), 0, pkt.GetLen());
             }

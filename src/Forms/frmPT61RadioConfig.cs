@@ -183,6 +183,9 @@ namespace GARVATRA.Forms
             command[4] = 19;
             command[5] = byNewChan;
 
+            //Opening com port based on what is selected in the combobox, as the read does
+            OpenComPort();
+
             //Checking for open com port
             if (port == null)
             {

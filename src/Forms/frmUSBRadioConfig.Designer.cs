@@ -145,6 +145,7 @@ namespace GARVATRA.Forms
             this.metroCmbbxCOMPort.TabIndex = 21;
             this.metroCmbbxCOMPort.Theme = MetroFramework.MetroThemeStyle.Dark;
             this.metroCmbbxCOMPort.UseSelectable = true;
+            this.metroCmbbxCOMPort.SelectedIndexChanged += new System.EventHandler(this.metroCmbbxCOMPort_SelectedIndexChanged);
             // 
             // frmUSBRadioConfig
             // 

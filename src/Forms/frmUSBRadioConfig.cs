@@ -67,7 +67,7 @@ namespace GARVATRA.Forms
             {
                 if (port == null)
                 {
-                    if ((metroCmbbxCOMPort.Text == "") || (port == null))
+                    if (metroCmbbxCOMPort.Text == "")
                     {
                         MessageBox.Show("Com port unavailable.");
                         return "";
@@ -141,7 +141,7 @@ namespace GARVATRA.Forms
         {
             if (port == null)
             {
-                if ((metroCmbbxCOMPort.Text == "") || (port == null))
+                if (metroCmbbxCOMPort.Text == "")
                 {
                     MessageBox.Show("Com port unavailable.");
                     return ;
@@ -223,6 +223,16 @@ namespace GARVATRA.Forms
         {
             CloseComPort();
             Hide();
+        }
+
+        private void metroCmbbxCOMPort_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            // Saves only when a listed port is picked, as frmPT61RadioConfig does.
+            if (metroCmbbxCOMPort.SelectedIndex >= 0)
+            {
+                Settings.Default.UsbRadioComPort = metroCmbbxCOMPort.Text;
+                Settings.Default.Save();
+            }
         }
     }
 }

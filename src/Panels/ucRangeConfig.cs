@@ -155,7 +155,7 @@ namespace GARVATRA.Panels
 
                 clsRange range = Program.system.GetRangeByName(name);
 
-                if (range.COMport.port != null)
+                if (range.COMport != null && range.COMport.port != null)
                 {
                     string port = range.COMport.port.PortName;
 
