@@ -136,8 +136,7 @@ namespace GARVATRA {
 				break;
 			case PTX_CMDS.GET_HIT_SCORES:
 				this.data = new byte[3];
-				// len is set to 5, but data holds only 3 bytes.
-				this.len = 5;
+				this.len = 3;
 				this.data[0] = (byte)'H';
 				this.data[1] = 0x0d;
 				this.data[2] = 0x0a;

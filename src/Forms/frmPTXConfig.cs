@@ -168,6 +168,8 @@ namespace GARVATRA.Forms
 		private string CheckForPTX(string p)
 		{
 			string found = "";
+			// The probe leaves the PTX on the port it had.
+			clsCOMPort ptx_port = Program.system.ptx.port;
 			var ttt = Program.system.GetCOMIF(p, COM_PORT_TYPE.NORMAL);
 			Program.system.ptx.SetPort(ttt);
 			// A 200 ms read timeout caps how long a port with no device stalls the scan.
@@ -181,6 +183,7 @@ namespace GARVATRA.Forms
 			// Closed after probing so the next port can be tried; only the chosen port is
 			// reopened, by OpenComPort.
 			Program.system.ptx.port.ClosePort();
+			Program.system.ptx.SetPort(ptx_port);
 			return found;
 		}
 
@@ -412,6 +415,7 @@ namespace GARVATRA.Forms
 			this.metroCmbbxCOMPort.Size = new Size(180, 29);
 			this.metroCmbbxCOMPort.TabIndex = 15;
 			this.metroCmbbxCOMPort.UseSelectable = true;
+			this.metroCmbbxCOMPort.SelectedIndexChanged += new EventHandler(this.metroCmbbxCOMPort_SelectedIndexChanged);
 			// 
 			// frmPTXConfig
 			// 

@@ -24,7 +24,6 @@ namespace GARVATRA.Forms
             metroDgvHitScores.Rows.Clear();
             try
             {
-                port.port.DiscardInBuffer();
                 port.SendPacket(new clsPTXPacket(clsPTXPacket.PTX_CMDS.GET_HIT_SCORES));
                 System.Threading.Thread.Sleep(200);
 
