@@ -45,7 +45,7 @@ namespace GARVATRA {
 
 			// Extends the program so that it always runs at least one second past the newest
 			// action.
-			if (new_act.seconds > total_seconds) {
+			if (new_act.seconds >= total_seconds) {
 				total_seconds = new_act.seconds + 1;
 			}
 
@@ -212,6 +212,7 @@ namespace GARVATRA {
 					tmp_pkt[1] = (byte)(action.seconds - last_sec);
 					last_sec = action.seconds;
 					AddActionToArray(ref tmp_pkt, ref pkt, ref curr_pos);
+					tmp_pkt = null;
 				}
 
 				if (action is clsPT61Action) {
@@ -328,7 +329,9 @@ namespace GARVATRA {
 			// Search for any mover action following this one and verify the start location
 			// (i.e. if you remove a mover action, then any following mover actions will need to have
 			//	their start location modified (if applicable))
-			VerifyMoverActions(target.GetTargetNumber());
+			if (target is clsTargetMover) {
+				VerifyMoverActions(target.GetTargetNumber());
+			}
 		}
 
 		public void RemoveTargetAction(clsTargetAction action) {
