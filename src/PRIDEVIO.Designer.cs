@@ -35,6 +35,7 @@ namespace GARVATRA
             this.metroTileSettings = new MetroFramework.Controls.MetroTile();
             this.metroTileSave = new MetroFramework.Controls.MetroTile();
             this.metroTileOpen = new MetroFramework.Controls.MetroTile();
+            this.metroTileViewLog = new MetroFramework.Controls.MetroTile();
             this.metroStyleManager1 = new MetroFramework.Components.MetroStyleManager(this.components);
             this.metroToolTip1 = new MetroFramework.Components.MetroToolTip();
             this.UserPasskey = new MetroFramework.Controls.MetroTextBox();
@@ -84,6 +85,7 @@ namespace GARVATRA
             this.splitMain.Panel2.Controls.Add(this.metroTileSettings);
             this.splitMain.Panel2.Controls.Add(this.metroTileSave);
             this.splitMain.Panel2.Controls.Add(this.metroTileOpen);
+            this.splitMain.Panel2.Controls.Add(this.metroTileViewLog);
             this.splitMain.Panel2.Padding = new System.Windows.Forms.Padding(0, 249, 0, 0);
             this.splitMain.Size = new System.Drawing.Size(1440, 961);
             this.splitMain.SplitterDistance = 181;
@@ -353,6 +355,22 @@ namespace GARVATRA
             this.metroTileOpen.UseTileImage = true;
             this.metroTileOpen.Click += new System.EventHandler(this.metroTileOpen_Click);
             // 
+            // metroTileViewLog
+            // 
+            this.metroTileViewLog.BackColor = System.Drawing.Color.White;
+            this.metroTileViewLog.Location = new System.Drawing.Point(392, 14);
+            this.metroTileViewLog.Margin = new System.Windows.Forms.Padding(4, 5, 4, 5);
+            this.metroTileViewLog.Name = "metroTileViewLog";
+            this.metroTileViewLog.Size = new System.Drawing.Size(135, 139);
+            this.metroTileViewLog.Style = MetroFramework.MetroColorStyle.Silver;
+            this.metroTileViewLog.TabIndex = 19;
+            this.metroTileViewLog.Text = "Log";
+            this.metroTileViewLog.TextAlign = System.Drawing.ContentAlignment.BottomCenter;
+            this.metroTileViewLog.Theme = MetroFramework.MetroThemeStyle.Dark;
+            this.metroToolTip1.SetToolTip(this.metroTileViewLog, "Click here to view the log.");
+            this.metroTileViewLog.UseSelectable = true;
+            this.metroTileViewLog.Click += new System.EventHandler(this.metroTileViewLog_Click);
+            // 
             // metroStyleManager1
             // 
             this.metroStyleManager1.Owner = null;
@@ -579,6 +597,7 @@ namespace GARVATRA
         private MetroFramework.Components.MetroToolTip metroToolTip1;
         private MetroFramework.Controls.MetroTile metroTileSettings;
         private MetroFramework.Controls.MetroTile metroTileOpen;
+        private MetroFramework.Controls.MetroTile metroTileViewLog;
         private MetroFramework.Controls.MetroTile metroTileHelp;
         private MetroFramework.Controls.MetroTile metroTileSave;
         private MetroFramework.Controls.MetroTile btnHome;

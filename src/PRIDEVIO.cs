@@ -72,7 +72,6 @@ namespace GARVATRA
             pnlTargetConfig             = new ucTargetConfig(splitMain.Panel2);
             pnlRangeConfig              = new ucRangeConfig(splitMain.Panel2);
             pnlPrimary                        = new ucPrimary(splitMain.Panel2);
-            pnlTargetConfig             = new ucTargetConfig(splitMain.Panel2);
             pnlLog                               = new ucLog(splitMain.Panel2);
             frmAbout                         = new frmAbout();
             frmPTXConfig                = new frmPTXConfig();

@@ -500,6 +500,7 @@ namespace GARVATRA.Panels
             // 
             // metroDgvFreeTargets
             // 
+            this.metroDgvFreeTargets.AllowUserToAddRows = false;
             this.metroDgvFreeTargets.AllowUserToResizeRows = false;
             this.metroDgvFreeTargets.BackgroundColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(255)))));
             this.metroDgvFreeTargets.BorderStyle = System.Windows.Forms.BorderStyle.None;
@@ -565,6 +566,7 @@ namespace GARVATRA.Panels
             // 
             // metroDgvRangeTargets
             // 
+            this.metroDgvRangeTargets.AllowUserToAddRows = false;
             this.metroDgvRangeTargets.AllowUserToResizeRows = false;
             this.metroDgvRangeTargets.BackgroundColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(255)))));
             this.metroDgvRangeTargets.BorderStyle = System.Windows.Forms.BorderStyle.None;
