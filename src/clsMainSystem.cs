@@ -894,11 +894,11 @@ namespace GARVATRA
 
             // num_targs and num_secs are the MAXIMUM for the selected program
             int num_targs = range.GetTargets().Count;        // there can be more than one target in a program, so we will need to find the max 
-            int num_secs = program.GetTotalSeconds();        // the number of seconds does not always need to match though for each target (ALL may end before T1 does)
+            int num_secs = program.GetTotalSeconds();        // the number of seconds does not always need to match though for each target (T1 may end before T2 does)
 
             // Write the first row of the .CSV file
             List<clsTarget> Targets = range.GetTargets();
-            s.Append("SEC,ALL");
+            s.Append("SEC");
             foreach (clsTarget Target in Targets)
             {
                 s.Append(",T" + Target.GetTargetNumber().ToString());

@@ -237,12 +237,12 @@ namespace GARVATRA.Forms
             }
         }
 
-        //Hide the form instead of closing
+        //Close the modal form; it is hidden, not disposed
         private void metroBtnClose_Click(object sender, EventArgs e)
         {
-            // Hiding rather than closing keeps the instance and its entered values for the next
-            // time it is shown.
-            Hide();
+            // Closing a form shown with ShowDialog keeps the instance and its entered values for
+            // the next time it is shown.
+            Close();
         }
 
         //Determining the specific port to use for the form's comm operations

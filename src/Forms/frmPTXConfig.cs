@@ -135,10 +135,11 @@ namespace GARVATRA.Forms
 
 		private void metroBtnClose_Click(object sender, EventArgs e)
 		{
-			// Re-arms auto-detect for the next showing; Hide keeps this instance alive for reuse.
+			// Re-arms auto-detect for the next showing; Close on a modal form hides it without disposing
+			// it, so this instance is reused, and the owner is enabled again.
 			m_AutoDetect = true;
 			lblCommStatus.Visible = false;
-            Hide();
+            Close();
 		}
 
 		private void metroBtnHitScores_Click(object sender, EventArgs e)

@@ -45,7 +45,7 @@ namespace GARVATRA.Forms
 
         private void metroBtnClose_Click(object sender, EventArgs e)
         {
-            Hide();
+            Close();
         }
     }
 }

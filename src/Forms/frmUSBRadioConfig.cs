@@ -222,7 +222,7 @@ namespace GARVATRA.Forms
         private void metroBtnClose_Click(object sender, EventArgs e)
         {
             CloseComPort();
-            Hide();
+            Close();
         }
 
         private void metroCmbbxCOMPort_SelectedIndexChanged(object sender, EventArgs e)

@@ -52,6 +52,7 @@ namespace GARVATRA.Panels
             // splitContainerProgram
             // 
             this.splitContainerProgram.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.splitContainerProgram.FixedPanel = System.Windows.Forms.FixedPanel.Panel1;
             this.splitContainerProgram.Name = "splitContainerProgram";
             this.splitContainerProgram.Orientation = System.Windows.Forms.Orientation.Horizontal;
             // 

@@ -94,6 +94,27 @@ namespace GARVATRA.Tests
         });
 
         [Fact]
+        public void SettingsDialog_ClosedWithItsButton_LeavesTheMainFormEnabled() => TestSystem.OnUiThread(() =>
+        {
+            PRIDEVIO form = ShowLocked();
+            using (Timer timer = new Timer { Interval = 50 })
+            {
+                // Presses Close while the dialog is up, as the user does.
+                timer.Tick += (s, e) =>
+                {
+                    if (!form.frmPT61RadioConfig.Visible) return;
+                    timer.Stop();
+                    TestSystem.Click(form.frmPT61RadioConfig, "metroBtnClose_Click");
+                };
+                timer.Start();
+                TestSystem.Click(form.pnlSettings, "metroTilePT_Click");
+            }
+
+            Assert.True(form.Enabled);
+            Assert.False(form.frmPT61RadioConfig.IsDisposed);
+        });
+
+        [Fact]
         public void Log_TimeStampsEachLine_AndShowsAMsgBoxExceptionsMessage() => TestSystem.OnUiThread(() =>
         {
             PRIDEVIO form = TestSystem.Start();

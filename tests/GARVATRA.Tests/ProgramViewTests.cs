@@ -208,8 +208,9 @@ namespace GARVATRA.Tests
             Program.system.createACSV(panel.cmbbxProgram.Text, path);
 
             string[] lines = File.ReadAllText(path).Split(new[] { "\r\n" }, StringSplitOptions.None);
-            Assert.EndsWith(",T4,T7", lines[0]);
+            Assert.Equal("SEC,T4,T7", lines[0]);
             Assert.Equal(new[] { "0,NONE,NONE", "1,NONE,EDGE" }, lines.Skip(1));
+            Assert.All(lines, line => Assert.Equal(3, line.Split(',').Length));
         });
     }
 }
