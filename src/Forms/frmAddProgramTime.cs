@@ -22,18 +22,19 @@ namespace GARVATRA.Forms
 
         private void btnAdd_Click(object sender, EventArgs e)
         {
-            // The box accepts free text, so Convert.ToInt32 throws on anything but a whole number.
+            // The box accepts free text; anything but a whole number adds nothing.
+            if (!int.TryParse(updnInitSeconds.Text, out int InitSecs)) return;
             Program.system.
                 GetRangeByName(ParentPanel.GetRange()).
                     GetProgramByName(ParentPanel.cmbbxProgram.Text).
-                        AddSeconds(Convert.ToInt32(updnInitSeconds.Text));
+                        AddSeconds(InitSecs);
 
             ParentPanel.DisplayProgram();
         }
 
         private void btnPlus_Click(object sender, EventArgs e)
         {
-            int InitSecs = Convert.ToInt32(updnInitSeconds.Text);
+            if (!int.TryParse(updnInitSeconds.Text, out int InitSecs)) return;
 
             // Values below 1 are left unchanged, so the buttons never lift a typed 0 or negative.
             if (InitSecs >= 1)
@@ -46,7 +47,7 @@ namespace GARVATRA.Forms
 
         private void btnMinus_Click(object sender, EventArgs e)
         {
-            int InitSecs = Convert.ToInt32(updnInitSeconds.Text);
+            if (!int.TryParse(updnInitSeconds.Text, out int InitSecs)) return;
 
             // Stops at 1: from 2 the value becomes 1, from 1 it stays.
             if (InitSecs > 1)

@@ -14,7 +14,8 @@ namespace GARVATRA.Forms
         {
             // Both bounds are inclusive and are re-read from the text boxes on every pass. With
             // the defaults 1 and 10, this adds ten targets numbered 1 to 10. If first is above
-            // last, nothing is added.
+            // last, or either is not a whole number, nothing is added.
+            if (!int.TryParse(updnInitSecondsFirst.Text, out _) || !int.TryParse(updnInitSecondsLast.Text, out _)) return;
             for (int i = Convert.ToInt32(updnInitSecondsFirst.Text); i <= Convert.ToInt32(updnInitSecondsLast.Text); i++)
             {
                 if (radioPT61.Checked)
@@ -34,7 +35,7 @@ namespace GARVATRA.Forms
 
         private void btnPlusFirst_Click(object sender, EventArgs e)
         {
-            int temp = Convert.ToInt32(updnInitSecondsFirst.Text);
+            if (!int.TryParse(updnInitSecondsFirst.Text, out int temp)) return;
 
             if (temp >= 1)
             {
@@ -45,9 +46,9 @@ namespace GARVATRA.Forms
 
         private void btnMinusFirst_Click(object sender, EventArgs e)
         {
-            int temp = Convert.ToInt32(updnInitSecondsFirst.Text);
+            if (!int.TryParse(updnInitSecondsFirst.Text, out int temp)) return;
 
-            if (temp >= 1)
+            if (temp > 1)
             {
                 temp--;
                 updnInitSecondsFirst.Text = Convert.ToString(temp);
@@ -56,7 +57,7 @@ namespace GARVATRA.Forms
 
         private void btnPlusLast_Click(object sender, EventArgs e)
         {
-            int temp = Convert.ToInt32(updnInitSecondsLast.Text);
+            if (!int.TryParse(updnInitSecondsLast.Text, out int temp)) return;
 
             if (temp >= 1)
             {
@@ -67,9 +68,9 @@ namespace GARVATRA.Forms
 
         private void btnMinusLast_Click(object sender, EventArgs e)
         {
-            int temp = Convert.ToInt32(updnInitSecondsLast.Text);
+            if (!int.TryParse(updnInitSecondsLast.Text, out int temp)) return;
 
-            if (temp >= 1)
+            if (temp > 1)
             {
                 temp--;
                 updnInitSecondsLast.Text = Convert.ToString(temp);
@@ -78,8 +79,7 @@ namespace GARVATRA.Forms
 
         private void updnInitSecondsFirst_TextChanged(object sender, EventArgs e)
         {
-            int lastTargetNumber = Convert.ToInt32(updnInitSecondsLast.Text);
-            int firstTargetNumber = Convert.ToInt32(updnInitSecondsFirst.Text);
+            if (!int.TryParse(updnInitSecondsLast.Text, out int lastTargetNumber) || !int.TryParse(updnInitSecondsFirst.Text, out int firstTargetNumber)) return;
             // Raising first above last pulls last up to match. That assignment raises the last
             // box's TextChanged, which finds the values equal and stops, so the two handlers do
             // not loop.
@@ -88,8 +88,7 @@ namespace GARVATRA.Forms
 
         private void updnInitSecondsLast_TextChanged(object sender, EventArgs e)
         {
-            int lastTargetNumber = Convert.ToInt32(updnInitSecondsLast.Text);
-            int firstTargetNumber = Convert.ToInt32(updnInitSecondsFirst.Text);
+            if (!int.TryParse(updnInitSecondsLast.Text, out int lastTargetNumber) || !int.TryParse(updnInitSecondsFirst.Text, out int firstTargetNumber)) return;
             // Lowering last below first pulls first down to match, keeping first no greater than
             // last from either side.
             if (lastTargetNumber < firstTargetNumber) updnInitSecondsFirst.Text = Convert.ToString(lastTargetNumber);

@@ -115,6 +115,7 @@ namespace GARVATRA.Forms
             {
                 Program.main_form.LogError(ex);
                 MessageBox.Show("Com port unavailable.");
+                CloseComPort();
                 return;
             }
 

@@ -112,7 +112,7 @@ namespace GARVATRA.Forms
 
                     // Leaves command mode and reads back its reply, so it is not left in the
                     // buffer for the next exchange.
-                    port.SendPacket("ATCN\n");
+                    port.SendPacket("ATCN\r");
 
                     //drop ok
                     try

@@ -87,6 +87,9 @@ namespace GARVATRA.Tests
             Assert.True(form.Visible);
             TestSystem.Field<TextBox>(form, "updnInitSeconds").Text = "4";
             TestSystem.Click(form, "btnAdd_Click");
+            // A box that holds no whole number adds nothing, and plus and minus leave it.
+            TestSystem.Field<TextBox>(form, "updnInitSeconds").Text = "x";
+            foreach (string handler in new[] { "btnAdd_Click", "btnPlus_Click", "btnMinus_Click" }) TestSystem.Click(form, handler);
             form.Hide();
 
             Assert.Equal(4, Program.system.GetRangeByName("R").GetProgramByName("Drill").GetTotalSeconds());

@@ -42,6 +42,12 @@ namespace GARVATRA.Tests
             last.Text = "1";
             TestSystem.Field<RadioButton>(form, "radioMover").Checked = true;
             TestSystem.Click(form, "btnAdd_Click");
+            // The minus buttons stop at 1; a cleared box adds nothing.
+            TestSystem.Click(form, "btnMinusFirst_Click");
+            TestSystem.Click(form, "btnMinusLast_Click");
+            Assert.Equal(new[] { "1", "1" }, new[] { first.Text, last.Text });
+            last.Text = "";
+            TestSystem.Click(form, "btnAdd_Click");
 
             Assert.Equal(new[] { "PT61#3", "PT61#4", "PT61#5", "MOVER#1" }, Numbers(range.GetFreeTargets()));
             Assert.Equal(4, Grid("metroDgvFreeTargets").Rows.Count);
