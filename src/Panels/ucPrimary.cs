@@ -13,6 +13,7 @@ namespace GARVATRA.Panels
         SplitterPanel panel2;
         public ucPrimary(SplitterPanel panel2)
         {
+            InitializeComponent();
             this.panel2 = panel2;
         }
 

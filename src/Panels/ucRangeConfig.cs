@@ -60,10 +60,11 @@ namespace GARVATRA.Panels
 
             if(Program.system.ranges.Count == 1)
             {
-                if (comboboxColumn.Items.Contains("COM 3"))
+                if (comboboxColumn.Items.Contains("COM3"))
                 {
-                    string name = metrodgvRanges.Rows[1].Cells[COL_RANGE_NAME].Value.ToString();
-                    Program.system.GetRangeByName(name).COMport = Program.system.GetCOMIF("COM 3", COM_PORT_TYPE.TARGET);
+                    // The grid has no rows yet, so the one range is taken from the system.
+                    string name = Program.system.ranges[0].GetName();
+                    Program.system.GetRangeByName(name).COMport = Program.system.GetCOMIF("COM3", COM_PORT_TYPE.TARGET);
                 }
             }
 

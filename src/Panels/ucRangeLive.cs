@@ -59,6 +59,9 @@ namespace GARVATRA.Panels
             string item_text = e.ClickedItem.Text;
             clsTarget target;
 
+            // The targets get the range's port and it is opened, as the buttons do.
+            OpenBT();
+
             // The cases must match the menu item Text values set in the designer exactly. A
             // renamed item falls through the switch and does nothing.
             switch (item_text)

@@ -27,11 +27,15 @@ namespace GARVATRA.Tests
         public void RightClickFoe_OnAClosedTargetPort_OpensThePort() => TestSystem.OnUiThread(() =>
         {
             TestSystem.Start();
-            clsRange range = TestSystem.Range(Program.system.GetCOMIF("/dev/ttyGARVATRA_RANGE", COM_PORT_TYPE.TARGET), "PT61#1", "PT61#2");
+            clsRange range = TestSystem.Range(null, "PT61#1", "PT61#2");
             ucRangeLive live = Panel();
             live.listviewTargets.Items[1].Selected = true;
+            ToolStripItemClickedEventArgs foe = new ToolStripItemClickedEventArgs(TestSystem.Field<ToolStripItem>(live, "tsmFoe"));
+            Assert.Equal(new[] { "Please set up BT COM port in the Range tab" }, TestSystem.MessageBoxes(() => TestSystem.Click(live, "contextPT61MenuStrip_ItemClicked", foe)));
 
-            TestSystem.Click(live, "contextPT61MenuStrip_ItemClicked", new ToolStripItemClickedEventArgs(TestSystem.Field<ToolStripItem>(live, "tsmFoe")));
+            // A port given to the range alone reaches its targets too.
+            range.COMport = Program.system.GetCOMIF("/dev/ttyGARVATRA_RANGE", COM_PORT_TYPE.TARGET);
+            TestSystem.Click(live, "contextPT61MenuStrip_ItemClicked", foe);
 
             Assert.True(TestSystem.Logged("Port /dev/ttyGARVATRA_RANGE not open, opening..."));
             Assert.Equal(clsTarget.STATE.FOE, range.GetTarget(1).GetTargetState);

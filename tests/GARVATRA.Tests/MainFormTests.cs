@@ -58,6 +58,7 @@ namespace GARVATRA.Tests
         public void Tiles_BringTheirPanelsToFront_AndBadgesCountRangesAndPrograms() => TestSystem.OnUiThread(() =>
         {
             PRIDEVIO form = TestSystem.Start();
+            Assert.NotEmpty(form.pnlPrimary.Controls);
             Assert.Equal(new[] { "You must create ranges before creating programs" },
                 TestSystem.MessageBoxes(() => TestSystem.Click(form, "btnPrograms_Click")));
 
