@@ -170,6 +170,8 @@ namespace GARVATRA
 
         public void AutoDetTimerElapsed(object source, ElapsedEventArgs e)
         {
+            // A tick queued to the form's thread before a cancel does nothing after it.
+            if (!timer.Enabled) return;
             // Each tick first judges the target asked on the previous tick, giving it one timer
             // interval (200 ms) to answer.
             CheckCurrentAutoTarget();
@@ -200,7 +202,8 @@ namespace GARVATRA
                 timer = new System.Timers.Timer();
                 timer.Elapsed += new ElapsedEventHandler(AutoDetTimerElapsed);
             }
-            // The timer fires on a thread-pool thread, so handlers run off the UI thread.
+            // Ticks run on the main form's thread, as every other change to ranges and targets does.
+            timer.SynchronizingObject = Program.main_form;
             timer.Interval = TIMER_AUTODET_INTERVAL;
             timer.AutoReset = true;
             timer.Enabled = true;
@@ -320,8 +323,8 @@ namespace GARVATRA
 
         public clsTarget GetTarget(clsTarget.TYPE target_type, int target_number)
         {
-            // Searches range lists, not m_AllAvailableTargets, so a target that no range knows of
-            // is not found here.
+            // Searches range lists first, then m_AllAvailableTargets, so a target that no range
+            // knows of, such as one added before any range, is found too.
             foreach (clsRange range in ranges)
             {
                 foreach (clsTarget target in range.GetFreeTargets())
@@ -339,6 +342,14 @@ namespace GARVATRA
                     {
                         return target;
                     }
+                }
+            }
+            foreach (clsTarget target in m_AllAvailableTargets)
+            {
+                if (target.TargetType() == target_type
+                    && target.GetTargetNumber() == target_number)
+                {
+                    return target;
                 }
             }
             return null;

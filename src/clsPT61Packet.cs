@@ -63,7 +63,7 @@ namespace GARVATRA {
 		}
 
 		/// <summary>
-		/// Any action other than DOWN, EDGE, FOE or FRND leaves cmd as NONE and serial_num as null.
+		/// Any action other than DOWN, EDGE, FOE, FRND or TOGGLE leaves cmd as NONE; serial_num stays null.
 		/// </summary>
 		public clsPT61Packet(ACTION action, int target_number) : base(target_number) {
 			switch (action) {
@@ -78,6 +78,9 @@ namespace GARVATRA {
 				break;
 			case ACTION.FRND:
 				this.cmd = PT61_CMD.TGT_FRND;
+				break;
+			case ACTION.TOGGLE:
+				this.cmd = PT61_CMD.TOGGLE_UPDN;
 				break;
 			}
 		}
@@ -162,11 +165,9 @@ namespace GARVATRA {
 			}
 		}
 
-		/// <summary>
-		/// The read argument is ignored. The existing read flag is used.
-		/// </summary>
 		public void SetCommand(PT61_PGM_ACT action, bool read) {
 			this.action = action;
+			this.read = read;
 			BuildPacket();
 		}
 

@@ -19,6 +19,7 @@ namespace GARVATRA {
 		public static string UNKNOWN_STRING = "unknown";
 
 		private const int TIMER_TIMEOUT = 75;	// ms
+		private const int RX_TIMEOUT = 5000;	// ms
 
 		private enum rx_seq : int {
 			B0 = 0,
@@ -102,12 +103,13 @@ namespace GARVATRA {
 			byte[] pkt = null;
 
 			while (offset < total_bytes) {
-				// On return, offset still points at the last byte of the packet, because it is not
-				// incremented. The next call therefore starts with that byte in state B0.
+				// On return, offset points past the last byte of the packet, so the next call
+				// starts with the byte after it in state B0.
 				b = b_ary[offset];
 
 				action = ActionStateMachine(range, seconds, ref sequence, ref pkt, b);
 				if (action != null) {
+					offset++;
 					return action;
 				}
 
@@ -142,7 +144,7 @@ namespace GARVATRA {
 		public int[] GetUsedSlots() {
 			int count = 0;
 			foreach (string status in slot_status) {
-				if (status != null) {
+				if (!string.IsNullOrEmpty(status)) {
 					// Any status starting with '1' or '2' counts as used. Returned indices are
 					// zero-based, while the controller slots are numbered from 1.
 					if (status[0] == '1' || status[0] == '2') {
@@ -154,7 +156,7 @@ namespace GARVATRA {
 			int[] used_slots = new int[count];
 			count = 0;
 			for (int i = 0; i < slot_status.Length; i++) {
-				if (slot_status[i] != null) {
+				if (!string.IsNullOrEmpty(slot_status[i])) {
 					if (slot_status[i][0] == '1' || slot_status[i][0] == '2') {
 						used_slots[count++] = i;
 					}
@@ -238,12 +240,12 @@ namespace GARVATRA {
 			if (this.port.port.IsOpen) {
 				port.port.DiscardInBuffer();
 
-				// Slots are polled one at a time with a 50 ms wait. ReadExisting takes whatever
-				// has arrived, which may be empty or only part of the reply.
+				// Slots are polled one at a time. Each reply line is waited for up to the read
+				// timeout; a slot with no reply gets an empty status.
 				for (int i = 1; i <= clsPTX.NUM_PROG_SLOTS; i++) {
 					port.SendPacket(new clsPTXPacket(clsPTXPacket.PTX_CMDS.CHECK_PROG, i));
 					System.Threading.Thread.Sleep(50);
-					string str = port.port.ReadExisting();
+					string str = port.ReadLine();
 					this.slot_status[i - 1] = str;
 
 					Program.main_form.UpdatePTX();
@@ -272,7 +274,7 @@ namespace GARVATRA {
 			try {
 				curr_seconds = 0;
 				// Wait for at least 255 + 2 bytes 
-				while (this.port.port.BytesToRead < CHKSUM_L_POS) { }
+				WaitForBytes(CHKSUM_L_POS);
 
 				// Find the packet: just throw away anything not between 0..2
 				do {
@@ -283,7 +285,7 @@ namespace GARVATRA {
 				buf[0] = num_pkts;
 
 				Program.main_form.LogInfo("bgw_RequestSequence starting blocking read...");
-				while (this.port.port.BytesToRead < CHKSUM_L_POS) { }
+				WaitForBytes(CHKSUM_L_POS);
 				Program.main_form.LogInfo("bgw_RequestSequence finished blocking read...");
 				// Reads 257 bytes after the leading byte, which fills the first 258-byte block.
 				this.port.port.Read(buf, 1, CHKSUM_L_POS);
@@ -299,21 +301,22 @@ namespace GARVATRA {
 					port.port.Write("1");
 
 					for (int i = 1; i < incr; i++) {
-						while (this.port.port.BytesToRead < MAX_PKT_LEN) { }
+						WaitForBytes(MAX_PKT_LEN);
 						this.port.port.Read(buf, i * MAX_PKT_LEN, MAX_PKT_LEN);
 						chksum = clsCOMPort.GetChkSum(ref buf, i * MAX_PKT_LEN, ((i + 1) * MAX_PKT_LEN) - 2);
 						if (chksum >> 8 == buf[((i + 1) * MAX_PKT_LEN) - 2] && (chksum & 0x00ff) == buf[((i + 1) * MAX_PKT_LEN) - 1]) {
 							port.port.Write("1");
 						} else {
-							// After a bad block, the loop still moves on to the next block and
-							// does not read the rejected one again.
+							// After a bad block the PTX sends the same block again, and it is read
+							// into the same place.
 							port.port.DiscardInBuffer();
 							port.port.Write("0");
+							i--;
 						}
 					}
 
 					pkt = new clsPTXPacket(buf);
-					// The whole buffer is parsed, including the header and checksum bytes.
+					// The whole buffer is parsed; GetProgramSequence skips each block's checksum.
 					seq = clsPTXPacket.GetProgramSequence(buf, slot);
 
 					MessageBox.Show("Program sequence received successfully.");
@@ -330,6 +333,16 @@ namespace GARVATRA {
 			}
 
 			return seq;
+		}
+
+		// Waits until count bytes have arrived; a PTX that sends fewer within RX_TIMEOUT throws.
+		private void WaitForBytes(int count) {
+			DateTime deadline = DateTime.Now.AddMilliseconds(RX_TIMEOUT);
+			while (this.port.port.BytesToRead < count) {
+				if (DateTime.Now > deadline) {
+					throw new TimeoutException("The PTX sent " + this.port.port.BytesToRead + " of " + count + " bytes.");
+				}
+			}
 		}
 
 		public void SendProgram(int slot, clsProgramSequence sequence) {

@@ -106,10 +106,15 @@ namespace GARVATRA {
 		public static clsProgramSequence GetProgramSequence(byte[] rx_bytes, int program_num) {
 			clsProgramSequence seq = new clsProgramSequence("PTX" + program_num.ToString(), 0);
 			clsAction action;
+			// Only the 256 data bytes of each block are parsed, not its two checksum bytes.
+			byte[] data = new byte[rx_bytes.Length / clsPTX.MAX_PKT_LEN * 256];
+			for (int i = 0; i < data.Length; i++) {
+				data[i] = rx_bytes[i / 256 * clsPTX.MAX_PKT_LEN + i % 256];
+			}
 
 			int offset = 0;
 			do {
-				action = clsPTX.GetNextAction(Program.system.ptx.curr_range, Program.system.ptx.curr_seconds, rx_bytes, ref offset, rx_bytes.Length);
+				action = clsPTX.GetNextAction(Program.system.ptx.curr_range, Program.system.ptx.curr_seconds, data, ref offset, data.Length);
 				// The trailing null from GetNextAction is passed to AddAction, which ignores it,
 				// and that ends the loop.
 				seq.AddAction(action);

@@ -77,6 +77,11 @@ namespace GARVATRA {
 						return;
 					}
 				}
+				// A later range action bounds the insert point too, keeping the list in time order.
+				clsAction later_range_act = actions.FirstOrDefault(a => a is clsRangeAction && a.seconds > new_act.seconds);
+				if (later_range_act != null && (min_index == -1 || actions.IndexOf(later_range_act) < min_index)) {
+					min_index = actions.IndexOf(later_range_act);
+				}
 			} else if (new_act is clsRangeAction) {
 				List<clsAction> rem_list;
 
@@ -87,7 +92,7 @@ namespace GARVATRA {
 				case ACTION.DOWN:
 				case ACTION.TOGGLE:
 				case ACTION.PAUSE:
-					// Remove any range actions that occur simultaneously with the new one
+					// A range action fills its whole second, so every action at that second is removed
 					rem_list = GetSecondActions(new_act.seconds);
 					RemoveActions(rem_list);
 
@@ -281,13 +286,13 @@ namespace GARVATRA {
 			foreach (clsTargetAction t_act in actions.OfType<clsTargetAction>()) {
 				if (new_act is clsMoverAction) {
 					clsMoverAction m_act = (clsMoverAction)new_act;
-					if (t_act.target.GetTargetNumber() == m_act.target.GetTargetNumber() &&
+					if (t_act.target == m_act.target &&
 						t_act.seconds >= m_act.seconds && t_act.seconds <= (m_act.seconds + m_act.GetEstTime())) {
 						rem_list.Add(t_act);
 					}
 				} else if (new_act is clsPT61Action) {
 					clsPT61Action p_act = (clsPT61Action)new_act;
-					// Matches by target reference, not by number as the mover branch does.
+					// Matches by target reference, as the mover branch does.
 					if (t_act.target == p_act.target && t_act.seconds == p_act.seconds) {
 						rem_list.Add(t_act);
 					}

@@ -155,7 +155,7 @@ namespace Devices
         }
 
         // Sends a stored slot's blocks as clsPTX.RequestSequence reads them, waiting for its '1'
-        // or '0' after each; an empty slot sends nothing.
+        // or '0' after each and sending a refused block again; an empty slot sends nothing.
         private void Send(int slot, string command)
         {
             if (slots[slot] == null)
@@ -180,6 +180,8 @@ namespace Devices
                     Console.WriteLine(command + ": block 0 refused, stopped");
                     return;
                 }
+                // A refused later block is sent again.
+                if (reply == '0') i--;
             }
             Console.WriteLine(command + ": slot " + slot + " sent, " + slots[slot].Count + " blocks");
         }

@@ -54,7 +54,10 @@ namespace GARVATRA.Tests
             slots[1] = "0\r";
             slots[2] = "2\r";
             slots[4] = "0\r";
+            // A slot that did not answer.
+            slots[3] = "";
             Program.system.ptx.fw_ver = "";
+            Assert.Equal(new[] { 0, 2 }, Program.system.ptx.GetUsedSlots());
 
             form.UpdatePTX();
 

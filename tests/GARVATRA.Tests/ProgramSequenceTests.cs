@@ -25,21 +25,26 @@ namespace GARVATRA.Tests
             program.AddAction(new clsPT61Action(1, PT61(range, 1), ACTION.DOWN));
             program.AddAction(new clsRangeAction(range, ACTION.PAUSE, 1));
             program.AddAction(new clsPT61Action(1, PT61(range, 0), ACTION.EDGE));
+            program.AddAction(new clsRangeAction(range, ACTION.PAUSE, 5));
+            program.AddAction(new clsPT61Action(4, PT61(range, 1), ACTION.FOE));
 
-            Assert.Equal("0:FRND#1 0:EDGE#2 1:PAUSE 1:EDGE#1 2:FOE#1", Describe(TestSystem.Field<List<clsAction>>(program, "actions")));
-            Assert.Equal(3, program.GetTotalSeconds());
+            Assert.Equal("0:FRND#1 0:EDGE#2 1:PAUSE 1:EDGE#1 2:FOE#1 4:FOE#2 5:PAUSE", Describe(TestSystem.Field<List<clsAction>>(program, "actions")));
+            Assert.Equal(6, program.GetTotalSeconds());
         });
 
         [Fact]
         public void MoverStarts_FollowTheMoveBefore_AfterAnInsertAndARemoval() => TestSystem.OnUiThread(() =>
         {
             TestSystem.Start();
-            clsRange range = TestSystem.Range(null, "MOVER#5");
+            clsRange range = TestSystem.Range(null, "MOVER#5", "PT61#5");
             clsTargetMover mover = (clsTargetMover)range.GetTarget(0);
             clsProgramSequence program = new clsProgramSequence("P", 20);
             clsMoverAction later = new clsMoverAction(10, mover, 30, program.GetMoverPosition(mover, 10), LOCATIONS.POS_4);
+            program.AddAction(new clsPT61Action(10, PT61(range, 1), ACTION.FOE));
             program.AddAction(later);
             Assert.Equal(LOCATIONS.POS_HOME, later.start);
+            // The PT-61 of the same number keeps its action.
+            Assert.Equal(2, program.GetSecondActions(10).Count);
 
             program.AddAction(new clsMoverAction(0, mover, 30, program.GetMoverPosition(mover, 0), LOCATIONS.POS_2));
             Assert.Equal(LOCATIONS.POS_2, later.start);
@@ -74,9 +79,11 @@ namespace GARVATRA.Tests
             clsProgramSequence sent = new clsProgramSequence("P", 0);
             for (int second = 0; second < 150; second++)
             {
-                sent.AddAction(new clsPT61Action(second, PT61(range, second % 2), second % 3 == 0 ? ACTION.FOE : ACTION.DOWN));
+                sent.AddAction(new clsPT61Action(second, PT61(range, second % 2), second % 5 == 0 ? ACTION.FOE : ACTION.DOWN));
             }
             sent.AddAction(new clsRangeAction(range, ACTION.PAUSE, 150));
+            // 245 seconds later: the delay byte 0xF5 has the high nibble of a packet's first byte.
+            sent.AddAction(new clsPT61Action(395, PT61(range, 0), ACTION.FOE));
 
             // The blocks as SendProgram writes them and RequestSequence puts them together.
             clsPTXPacket packet = new clsPTXPacket(clsPTXPacket.PTX_CMDS.SEND_PROG, 1, sent);
@@ -87,16 +94,19 @@ namespace GARVATRA.Tests
                 Assert.Equal(clsCOMPort.GetChkSum(ref block, 0, clsPTX.CHKSUM_H_POS), block[clsPTX.CHKSUM_H_POS] << 8 | block[clsPTX.CHKSUM_L_POS]);
                 received.AddRange(block);
             }
+            // The second block's checksum ends in a byte with the high nibble set.
+            Assert.Equal(0xFA, received[2 * clsPTX.MAX_PKT_LEN - 1]);
             Assert.Equal(received.Count / clsPTX.MAX_PKT_LEN, received[1]);
             Program.system.ptx.curr_range = range;
             Program.system.ptx.curr_seconds = 0;
 
-            clsProgramSequence back = clsPTXPacket.GetProgramSequence(received.ToArray(), 4);
+            clsProgramSequence back = null;
+            // A misread byte gives an action for a target the range lacks, which shows a message.
+            Assert.Empty(TestSystem.MessageBoxes(() => back = clsPTXPacket.GetProgramSequence(received.ToArray(), 4)));
 
             Assert.Equal("PTX4", back.GetProgramName());
-            // The program runs to its last action, the PAUSE.
-            Assert.Equal(151, back.GetTotalSeconds());
-            for (int second = 0; second < 151; second++)
+            Assert.Equal(396, back.GetTotalSeconds());
+            for (int second = 0; second < 396; second++)
             {
                 Assert.Equal(Describe(sent.GetSecondActions(second)), Describe(back.GetSecondActions(second)));
             }

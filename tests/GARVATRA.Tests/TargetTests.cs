@@ -176,5 +176,37 @@ namespace GARVATRA.Tests
             Assert.Equal("100002", Program.system.GetTarget(clsTarget.TYPE.PT61, 2).GetSerialNumberString());
             Assert.Null(Program.system.GetTarget(clsTarget.TYPE.PT61, 3));
         });
+
+        [Fact]
+        public void AutoDetect_WithNoRange_PassesAnAddedTarget_AndTicksOnTheFormsThread() => TestSystem.OnUiThread(() =>
+        {
+            TestSystem.Start();
+            TestSystem.SetField(Program.system, "com_ports", new List<clsCOMPort> { new AnsweringPort() });
+            Program.system.AddTarget(1, clsTarget.TYPE.PT61);
+            frmAutoDetect form = Panel().frmAutoDetect;
+            form.RegisterCallback();
+            TestSystem.Click(Panel(), "metroBtnAutoDetect_Click");
+            Application.DoEvents();
+            TestSystem.Field<ComboBox>(form, "metroComboBox1").Text = "/dev/ttyGARVATRA_RADIO";
+            // The program shows the main window, so its handle exists.
+            Assert.NotEqual(System.IntPtr.Zero, Program.main_form.Handle);
+            Thread form_thread = Thread.CurrentThread;
+            int last = 0;
+            bool off_thread = false;
+            Program.system.RegisterAutoDetectCallback((current, found) => { last = current; off_thread |= Thread.CurrentThread != form_thread; });
+
+            TestSystem.Click(form, "btnAddRng_Click");
+            for (int wait = 0; wait < 500 && last < 5; wait++)
+            {
+                Application.DoEvents();
+                Thread.Sleep(10);
+            }
+            TestSystem.Click(form, "btnAddRng_Click");
+            form.Hide();
+
+            Assert.True(last >= 5);
+            Assert.False(off_thread);
+            Assert.Equal(new[] { "PT61#1", "PT61#2" }, Numbers(Program.system.m_AllAvailableTargets));
+        });
     }
 }
