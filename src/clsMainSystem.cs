@@ -60,6 +60,7 @@ namespace GARVATRA
             {
                 timer.Dispose();
                 ptx.Dispose();
+                if (com_ports != null) foreach (clsCOMPort com in com_ports) com.Dispose();
             }
             catch (Exception ex)
             {

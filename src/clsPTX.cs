@@ -362,6 +362,8 @@ namespace GARVATRA {
 				try {
 					ret_val = port.port.ReadLine();
 				} catch (TimeoutException) {
+					Program.main_form.LogError("Timed out waiting for the PTX to answer the send request.");
+					MessageBox.Show("Error occurred sending program sequence to PTX");
 					return;
 				}
 
