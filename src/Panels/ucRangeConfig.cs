@@ -63,8 +63,7 @@ namespace GARVATRA.Panels
                 if (comboboxColumn.Items.Contains("COM3"))
                 {
                     // The grid has no rows yet, so the one range is taken from the system.
-                    string name = Program.system.ranges[0].GetName();
-                    Program.system.GetRangeByName(name).COMport = Program.system.GetCOMIF("COM3", COM_PORT_TYPE.TARGET);
+                    Program.system.ranges[0].COMport = Program.system.GetCOMIF("COM3", COM_PORT_TYPE.TARGET);
                 }
             }
 
