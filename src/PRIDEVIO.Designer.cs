@@ -251,7 +251,7 @@ namespace GARVATRA
             this.treeMain.Size = new System.Drawing.Size(170, 961);
             this.treeMain.TabIndex = 0;
             this.treeMain.Visible = false;
-            this.treeMain.AfterSelect += new System.Windows.Forms.TreeViewEventHandler(this.treeView1_AfterSelect);
+            this.treeMain.AfterSelect += new System.Windows.Forms.TreeViewEventHandler(this.treeMain_AfterSelect);
             // 
             // HelpTile
             // 

@@ -123,7 +123,7 @@ namespace GARVATRA
         }
 
         // Handler for tree items being clicked, causes the corresponding panel to be brought to front
-        private void treeView1_AfterSelect(object sender, TreeViewEventArgs e)
+        private void treeMain_AfterSelect(object sender, TreeViewEventArgs e)
         {
             if (e.Node.Text == "Home")
             {

@@ -2,7 +2,7 @@ namespace GARVATRA
 {
 
     /// <summary>
-    /// NORMAL is the type this dialog asks for when it opens its own port.
+    /// NORMAL is the plain port a dialog asks for when it opens its own port.
     /// </summary>
     public enum COM_PORT_TYPE { TARGET, PTX, NORMAL };
 

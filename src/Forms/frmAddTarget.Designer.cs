@@ -37,10 +37,10 @@ namespace GARVATRA.Forms
             this.metroButtonDone = new MetroFramework.Controls.MetroButton();
             this.btnMinusFirst = new MetroFramework.Controls.MetroButton();
             this.btnPlusFirst = new MetroFramework.Controls.MetroButton();
-            this.updnInitSecondsFirst = new MetroFramework.Controls.MetroTextBox();
+            this.updnFirstTarget = new MetroFramework.Controls.MetroTextBox();
             this.btnMinusLast = new MetroFramework.Controls.MetroButton();
             this.btnPlusLast = new MetroFramework.Controls.MetroButton();
-            this.updnInitSecondsLast = new MetroFramework.Controls.MetroTextBox();
+            this.updnLastTarget = new MetroFramework.Controls.MetroTextBox();
             this.grpTargetType.SuspendLayout();
             this.groupBox1.SuspendLayout();
             this.grpInterface.SuspendLayout();
@@ -185,42 +185,42 @@ namespace GARVATRA.Forms
             this.btnPlusFirst.UseSelectable = true;
             this.btnPlusFirst.Click += new System.EventHandler(this.btnPlusFirst_Click);
             // 
-            // updnInitSecondsFirst
+            // updnFirstTarget
             // 
             // 
             // 
             // 
-            this.updnInitSecondsFirst.CustomButton.Image = null;
-            this.updnInitSecondsFirst.CustomButton.Location = new System.Drawing.Point(102, 2);
-            this.updnInitSecondsFirst.CustomButton.Name = "";
-            this.updnInitSecondsFirst.CustomButton.Size = new System.Drawing.Size(25, 25);
-            this.updnInitSecondsFirst.CustomButton.Style = MetroFramework.MetroColorStyle.Blue;
-            this.updnInitSecondsFirst.CustomButton.TabIndex = 1;
-            this.updnInitSecondsFirst.CustomButton.Theme = MetroFramework.MetroThemeStyle.Light;
-            this.updnInitSecondsFirst.CustomButton.UseSelectable = true;
-            this.updnInitSecondsFirst.CustomButton.Visible = false;
-            this.updnInitSecondsFirst.FontSize = MetroFramework.MetroTextBoxSize.Medium;
-            this.updnInitSecondsFirst.Lines = new string[] {
+            this.updnFirstTarget.CustomButton.Image = null;
+            this.updnFirstTarget.CustomButton.Location = new System.Drawing.Point(102, 2);
+            this.updnFirstTarget.CustomButton.Name = "";
+            this.updnFirstTarget.CustomButton.Size = new System.Drawing.Size(25, 25);
+            this.updnFirstTarget.CustomButton.Style = MetroFramework.MetroColorStyle.Blue;
+            this.updnFirstTarget.CustomButton.TabIndex = 1;
+            this.updnFirstTarget.CustomButton.Theme = MetroFramework.MetroThemeStyle.Light;
+            this.updnFirstTarget.CustomButton.UseSelectable = true;
+            this.updnFirstTarget.CustomButton.Visible = false;
+            this.updnFirstTarget.FontSize = MetroFramework.MetroTextBoxSize.Medium;
+            this.updnFirstTarget.Lines = new string[] {
         "1"};
-            this.updnInitSecondsFirst.Location = new System.Drawing.Point(287, 97);
-            this.updnInitSecondsFirst.MaxLength = 32767;
-            this.updnInitSecondsFirst.Name = "updnInitSecondsFirst";
-            this.updnInitSecondsFirst.PasswordChar = '\0';
-            this.updnInitSecondsFirst.ScrollBars = System.Windows.Forms.ScrollBars.None;
-            this.updnInitSecondsFirst.SelectedText = "";
-            this.updnInitSecondsFirst.SelectionLength = 0;
-            this.updnInitSecondsFirst.SelectionStart = 0;
-            this.updnInitSecondsFirst.ShortcutsEnabled = true;
-            this.updnInitSecondsFirst.Size = new System.Drawing.Size(130, 30);
-            this.updnInitSecondsFirst.Style = MetroFramework.MetroColorStyle.Orange;
-            this.updnInitSecondsFirst.TabIndex = 18;
-            this.updnInitSecondsFirst.Text = "1";
-            this.updnInitSecondsFirst.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
-            this.updnInitSecondsFirst.Theme = MetroFramework.MetroThemeStyle.Light;
-            this.updnInitSecondsFirst.UseSelectable = true;
-            this.updnInitSecondsFirst.WaterMarkColor = System.Drawing.Color.FromArgb(((int)(((byte)(109)))), ((int)(((byte)(109)))), ((int)(((byte)(109)))));
-            this.updnInitSecondsFirst.WaterMarkFont = new System.Drawing.Font("Segoe UI", 12F, System.Drawing.FontStyle.Italic, System.Drawing.GraphicsUnit.Pixel);
-            this.updnInitSecondsFirst.TextChanged += new System.EventHandler(this.updnInitSecondsFirst_TextChanged);
+            this.updnFirstTarget.Location = new System.Drawing.Point(287, 97);
+            this.updnFirstTarget.MaxLength = 32767;
+            this.updnFirstTarget.Name = "updnFirstTarget";
+            this.updnFirstTarget.PasswordChar = '\0';
+            this.updnFirstTarget.ScrollBars = System.Windows.Forms.ScrollBars.None;
+            this.updnFirstTarget.SelectedText = "";
+            this.updnFirstTarget.SelectionLength = 0;
+            this.updnFirstTarget.SelectionStart = 0;
+            this.updnFirstTarget.ShortcutsEnabled = true;
+            this.updnFirstTarget.Size = new System.Drawing.Size(130, 30);
+            this.updnFirstTarget.Style = MetroFramework.MetroColorStyle.Orange;
+            this.updnFirstTarget.TabIndex = 18;
+            this.updnFirstTarget.Text = "1";
+            this.updnFirstTarget.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
+            this.updnFirstTarget.Theme = MetroFramework.MetroThemeStyle.Light;
+            this.updnFirstTarget.UseSelectable = true;
+            this.updnFirstTarget.WaterMarkColor = System.Drawing.Color.FromArgb(((int)(((byte)(109)))), ((int)(((byte)(109)))), ((int)(((byte)(109)))));
+            this.updnFirstTarget.WaterMarkFont = new System.Drawing.Font("Segoe UI", 12F, System.Drawing.FontStyle.Italic, System.Drawing.GraphicsUnit.Pixel);
+            this.updnFirstTarget.TextChanged += new System.EventHandler(this.updnFirstTarget_TextChanged);
             // 
             // btnMinusLast
             // 
@@ -244,42 +244,42 @@ namespace GARVATRA.Forms
             this.btnPlusLast.UseSelectable = true;
             this.btnPlusLast.Click += new System.EventHandler(this.btnPlusLast_Click);
             // 
-            // updnInitSecondsLast
+            // updnLastTarget
             // 
             // 
             // 
             // 
-            this.updnInitSecondsLast.CustomButton.Image = null;
-            this.updnInitSecondsLast.CustomButton.Location = new System.Drawing.Point(102, 2);
-            this.updnInitSecondsLast.CustomButton.Name = "";
-            this.updnInitSecondsLast.CustomButton.Size = new System.Drawing.Size(25, 25);
-            this.updnInitSecondsLast.CustomButton.Style = MetroFramework.MetroColorStyle.Blue;
-            this.updnInitSecondsLast.CustomButton.TabIndex = 1;
-            this.updnInitSecondsLast.CustomButton.Theme = MetroFramework.MetroThemeStyle.Light;
-            this.updnInitSecondsLast.CustomButton.UseSelectable = true;
-            this.updnInitSecondsLast.CustomButton.Visible = false;
-            this.updnInitSecondsLast.FontSize = MetroFramework.MetroTextBoxSize.Medium;
-            this.updnInitSecondsLast.Lines = new string[] {
+            this.updnLastTarget.CustomButton.Image = null;
+            this.updnLastTarget.CustomButton.Location = new System.Drawing.Point(102, 2);
+            this.updnLastTarget.CustomButton.Name = "";
+            this.updnLastTarget.CustomButton.Size = new System.Drawing.Size(25, 25);
+            this.updnLastTarget.CustomButton.Style = MetroFramework.MetroColorStyle.Blue;
+            this.updnLastTarget.CustomButton.TabIndex = 1;
+            this.updnLastTarget.CustomButton.Theme = MetroFramework.MetroThemeStyle.Light;
+            this.updnLastTarget.CustomButton.UseSelectable = true;
+            this.updnLastTarget.CustomButton.Visible = false;
+            this.updnLastTarget.FontSize = MetroFramework.MetroTextBoxSize.Medium;
+            this.updnLastTarget.Lines = new string[] {
         "10"};
-            this.updnInitSecondsLast.Location = new System.Drawing.Point(287, 133);
-            this.updnInitSecondsLast.MaxLength = 32767;
-            this.updnInitSecondsLast.Name = "updnInitSecondsLast";
-            this.updnInitSecondsLast.PasswordChar = '\0';
-            this.updnInitSecondsLast.ScrollBars = System.Windows.Forms.ScrollBars.None;
-            this.updnInitSecondsLast.SelectedText = "";
-            this.updnInitSecondsLast.SelectionLength = 0;
-            this.updnInitSecondsLast.SelectionStart = 0;
-            this.updnInitSecondsLast.ShortcutsEnabled = true;
-            this.updnInitSecondsLast.Size = new System.Drawing.Size(130, 30);
-            this.updnInitSecondsLast.Style = MetroFramework.MetroColorStyle.Orange;
-            this.updnInitSecondsLast.TabIndex = 21;
-            this.updnInitSecondsLast.Text = "10";
-            this.updnInitSecondsLast.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
-            this.updnInitSecondsLast.Theme = MetroFramework.MetroThemeStyle.Light;
-            this.updnInitSecondsLast.UseSelectable = true;
-            this.updnInitSecondsLast.WaterMarkColor = System.Drawing.Color.FromArgb(((int)(((byte)(109)))), ((int)(((byte)(109)))), ((int)(((byte)(109)))));
-            this.updnInitSecondsLast.WaterMarkFont = new System.Drawing.Font("Segoe UI", 12F, System.Drawing.FontStyle.Italic, System.Drawing.GraphicsUnit.Pixel);
-            this.updnInitSecondsLast.TextChanged += new System.EventHandler(this.updnInitSecondsLast_TextChanged);
+            this.updnLastTarget.Location = new System.Drawing.Point(287, 133);
+            this.updnLastTarget.MaxLength = 32767;
+            this.updnLastTarget.Name = "updnLastTarget";
+            this.updnLastTarget.PasswordChar = '\0';
+            this.updnLastTarget.ScrollBars = System.Windows.Forms.ScrollBars.None;
+            this.updnLastTarget.SelectedText = "";
+            this.updnLastTarget.SelectionLength = 0;
+            this.updnLastTarget.SelectionStart = 0;
+            this.updnLastTarget.ShortcutsEnabled = true;
+            this.updnLastTarget.Size = new System.Drawing.Size(130, 30);
+            this.updnLastTarget.Style = MetroFramework.MetroColorStyle.Orange;
+            this.updnLastTarget.TabIndex = 21;
+            this.updnLastTarget.Text = "10";
+            this.updnLastTarget.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
+            this.updnLastTarget.Theme = MetroFramework.MetroThemeStyle.Light;
+            this.updnLastTarget.UseSelectable = true;
+            this.updnLastTarget.WaterMarkColor = System.Drawing.Color.FromArgb(((int)(((byte)(109)))), ((int)(((byte)(109)))), ((int)(((byte)(109)))));
+            this.updnLastTarget.WaterMarkFont = new System.Drawing.Font("Segoe UI", 12F, System.Drawing.FontStyle.Italic, System.Drawing.GraphicsUnit.Pixel);
+            this.updnLastTarget.TextChanged += new System.EventHandler(this.updnLastTarget_TextChanged);
             // 
             // frmAddTarget
             // 
@@ -289,10 +289,10 @@ namespace GARVATRA.Forms
             this.ControlBox = false;
             this.Controls.Add(this.btnMinusLast);
             this.Controls.Add(this.btnPlusLast);
-            this.Controls.Add(this.updnInitSecondsLast);
+            this.Controls.Add(this.updnLastTarget);
             this.Controls.Add(this.btnMinusFirst);
             this.Controls.Add(this.btnPlusFirst);
-            this.Controls.Add(this.updnInitSecondsFirst);
+            this.Controls.Add(this.updnFirstTarget);
             this.Controls.Add(this.metroButtonDone);
             this.Controls.Add(this.btnAdd);
             this.Controls.Add(this.grpInterface);
@@ -330,9 +330,9 @@ namespace GARVATRA.Forms
         private MetroFramework.Controls.MetroButton metroButtonDone;
         private MetroFramework.Controls.MetroButton btnMinusFirst;
         private MetroFramework.Controls.MetroButton btnPlusFirst;
-        private MetroFramework.Controls.MetroTextBox updnInitSecondsFirst;
+        private MetroFramework.Controls.MetroTextBox updnFirstTarget;
         private MetroFramework.Controls.MetroButton btnMinusLast;
         private MetroFramework.Controls.MetroButton btnPlusLast;
-        private MetroFramework.Controls.MetroTextBox updnInitSecondsLast;
+        private MetroFramework.Controls.MetroTextBox updnLastTarget;
     }
 }

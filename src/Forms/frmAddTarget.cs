@@ -15,8 +15,8 @@ namespace GARVATRA.Forms
             // Both bounds are inclusive and are re-read from the text boxes on every pass. With
             // the defaults 1 and 10, this adds ten targets numbered 1 to 10. If first is above
             // last, or either is not a whole number, nothing is added.
-            if (!int.TryParse(updnInitSecondsFirst.Text, out _) || !int.TryParse(updnInitSecondsLast.Text, out _)) return;
-            for (int i = Convert.ToInt32(updnInitSecondsFirst.Text); i <= Convert.ToInt32(updnInitSecondsLast.Text); i++)
+            if (!int.TryParse(updnFirstTarget.Text, out _) || !int.TryParse(updnLastTarget.Text, out _)) return;
+            for (int i = Convert.ToInt32(updnFirstTarget.Text); i <= Convert.ToInt32(updnLastTarget.Text); i++)
             {
                 if (radioPT61.Checked)
                     Program.system.AddTarget(i, clsTarget.TYPE.PT61);
@@ -35,63 +35,63 @@ namespace GARVATRA.Forms
 
         private void btnPlusFirst_Click(object sender, EventArgs e)
         {
-            if (!int.TryParse(updnInitSecondsFirst.Text, out int temp)) return;
+            if (!int.TryParse(updnFirstTarget.Text, out int temp)) return;
 
             if (temp >= 1)
             {
                 temp++;
-                updnInitSecondsFirst.Text = Convert.ToString(temp);
+                updnFirstTarget.Text = Convert.ToString(temp);
             }
         }
 
         private void btnMinusFirst_Click(object sender, EventArgs e)
         {
-            if (!int.TryParse(updnInitSecondsFirst.Text, out int temp)) return;
+            if (!int.TryParse(updnFirstTarget.Text, out int temp)) return;
 
             if (temp > 1)
             {
                 temp--;
-                updnInitSecondsFirst.Text = Convert.ToString(temp);
+                updnFirstTarget.Text = Convert.ToString(temp);
             }
         }
 
         private void btnPlusLast_Click(object sender, EventArgs e)
         {
-            if (!int.TryParse(updnInitSecondsLast.Text, out int temp)) return;
+            if (!int.TryParse(updnLastTarget.Text, out int temp)) return;
 
             if (temp >= 1)
             {
                 temp++;
-                updnInitSecondsLast.Text = Convert.ToString(temp);
+                updnLastTarget.Text = Convert.ToString(temp);
             }
         }
 
         private void btnMinusLast_Click(object sender, EventArgs e)
         {
-            if (!int.TryParse(updnInitSecondsLast.Text, out int temp)) return;
+            if (!int.TryParse(updnLastTarget.Text, out int temp)) return;
 
             if (temp > 1)
             {
                 temp--;
-                updnInitSecondsLast.Text = Convert.ToString(temp);
+                updnLastTarget.Text = Convert.ToString(temp);
             }
         }
 
-        private void updnInitSecondsFirst_TextChanged(object sender, EventArgs e)
+        private void updnFirstTarget_TextChanged(object sender, EventArgs e)
         {
-            if (!int.TryParse(updnInitSecondsLast.Text, out int lastTargetNumber) || !int.TryParse(updnInitSecondsFirst.Text, out int firstTargetNumber)) return;
+            if (!int.TryParse(updnLastTarget.Text, out int lastTargetNumber) || !int.TryParse(updnFirstTarget.Text, out int firstTargetNumber)) return;
             // Raising first above last pulls last up to match. That assignment raises the last
             // box's TextChanged, which finds the values equal and stops, so the two handlers do
             // not loop.
-            if (lastTargetNumber < firstTargetNumber) updnInitSecondsLast.Text = Convert.ToString(firstTargetNumber);
+            if (lastTargetNumber < firstTargetNumber) updnLastTarget.Text = Convert.ToString(firstTargetNumber);
         }
 
-        private void updnInitSecondsLast_TextChanged(object sender, EventArgs e)
+        private void updnLastTarget_TextChanged(object sender, EventArgs e)
         {
-            if (!int.TryParse(updnInitSecondsLast.Text, out int lastTargetNumber) || !int.TryParse(updnInitSecondsFirst.Text, out int firstTargetNumber)) return;
+            if (!int.TryParse(updnLastTarget.Text, out int lastTargetNumber) || !int.TryParse(updnFirstTarget.Text, out int firstTargetNumber)) return;
             // Lowering last below first pulls first down to match, keeping first no greater than
             // last from either side.
-            if (lastTargetNumber < firstTargetNumber) updnInitSecondsFirst.Text = Convert.ToString(lastTargetNumber);
+            if (lastTargetNumber < firstTargetNumber) updnFirstTarget.Text = Convert.ToString(lastTargetNumber);
         }
 
         private void metroButtonDone_Click(object sender, EventArgs e)

@@ -19,8 +19,8 @@ namespace GARVATRA.Forms
         private System.Windows.Forms.Label lblCurrentTarget;
         private System.Windows.Forms.Label lblTargetsFound;
         private System.Windows.Forms.Label label1;
-        private MetroFramework.Controls.MetroTile btnAddRng;
-        private MetroFramework.Controls.MetroComboBox metroComboBox1;
+        private MetroFramework.Controls.MetroTile btnSearch;
+        private MetroFramework.Controls.MetroComboBox metroCmbbxCOMPort;
 
         public frmAutoDetect()
         {
@@ -30,10 +30,10 @@ namespace GARVATRA.Forms
             string[] ports = System.IO.Ports.SerialPort.GetPortNames();
             foreach (string port in ports)
             {
-                this.metroComboBox1.Items.Add(port);
+                this.metroCmbbxCOMPort.Items.Add(port);
             }
 
-            if (this.metroComboBox1.Items.Count > 0) this.metroComboBox1.SelectedIndex = 0;
+            if (this.metroCmbbxCOMPort.Items.Count > 0) this.metroCmbbxCOMPort.SelectedIndex = 0;
         }
 
         #endregion FORM INIT
@@ -46,23 +46,23 @@ namespace GARVATRA.Forms
         /// </summary>
         private void btnClose_Click(object sender, EventArgs e) => Hide();
 
-        private void btnAddRng_Click(object sender, EventArgs e)
+        private void btnSearch_Click(object sender, EventArgs e)
         {
             // The tile's caption doubles as the scan state. These strings must match those set in
             // StartAutoDetect and StopAutoDetect.
-            if (btnAddRng.Text == "Search")
+            if (btnSearch.Text == "Search")
             {
                 // Text is empty when GetPortNames returned no ports, since nothing is then
                 // selected.
-                if (metroComboBox1.Text == "")
+                if (metroCmbbxCOMPort.Text == "")
                 {
                     System.Windows.Forms.MessageBox.Show("Com port unavailable.");
                     Program.main_form.LogError("COM port not selected in frmAutoDetect:btnStart_Click()");
                     return;
                 }
-                StartAutoDetect(metroComboBox1.Text);
+                StartAutoDetect(metroCmbbxCOMPort.Text);
             }
-            else if (btnAddRng.Text == "Cancel")
+            else if (btnSearch.Text == "Cancel")
             {
                 StopAutoDetect();
             }
@@ -78,7 +78,7 @@ namespace GARVATRA.Forms
             // returns without waiting, so labels are never touched from the caller's thread.
             clsMainSystem.CurrentTargetDelegate myDelegate = new clsMainSystem.CurrentTargetDelegate(UpdateTargetNumber);
             this.BeginInvoke(myDelegate, new object[] { curr_target, targets_found });
-            btnAddRng.BeginInvoke(myDelegate, new object[] { curr_target, targets_found });
+            btnSearch.BeginInvoke(myDelegate, new object[] { curr_target, targets_found });
         }
 
         public void RegisterCallback() => Program.system.RegisterAutoDetectCallback(new clsMainSystem.AutoDetectHandler(Autodetect_Callback));
@@ -96,7 +96,7 @@ namespace GARVATRA.Forms
             else type = clsTarget.TYPE.MOVER;
 
             Program.system.AutoDetectTargets(type, port);
-            btnAddRng.Text = "Cancel";
+            btnSearch.Text = "Cancel";
             btnClose.Enabled = false;
             radioCOM.Enabled = false;
             radioMover.Enabled = false;
@@ -108,7 +108,7 @@ namespace GARVATRA.Forms
             // Also reached from UpdateTargetNumber when the scan reports its end, so cancel is
             // requested after the scan has already finished.
             Program.system.AutoDetectCancel();
-            btnAddRng.Text = "Search";
+            btnSearch.Text = "Search";
             btnClose.Enabled = true;
             lblTargetNum.Text = "---";
             radioCOM.Enabled = true;
@@ -150,7 +150,7 @@ namespace GARVATRA.Forms
             this.radioMover = new System.Windows.Forms.RadioButton();
             this.radioPT61 = new System.Windows.Forms.RadioButton();
             this.grpInterface = new System.Windows.Forms.GroupBox();
-            this.metroComboBox1 = new MetroFramework.Controls.MetroComboBox();
+            this.metroCmbbxCOMPort = new MetroFramework.Controls.MetroComboBox();
             this.radioCOM = new System.Windows.Forms.RadioButton();
             this.btnClose = new System.Windows.Forms.Button();
             this.grpStatus = new System.Windows.Forms.GroupBox();
@@ -158,7 +158,7 @@ namespace GARVATRA.Forms
             this.label1 = new System.Windows.Forms.Label();
             this.lblTargetNum = new System.Windows.Forms.Label();
             this.lblCurrentTarget = new System.Windows.Forms.Label();
-            this.btnAddRng = new MetroFramework.Controls.MetroTile();
+            this.btnSearch = new MetroFramework.Controls.MetroTile();
             this.grpTargetType.SuspendLayout();
             this.grpInterface.SuspendLayout();
             this.grpStatus.SuspendLayout();
@@ -201,7 +201,7 @@ namespace GARVATRA.Forms
             // 
             // grpInterface
             // 
-            this.grpInterface.Controls.Add(this.metroComboBox1);
+            this.grpInterface.Controls.Add(this.metroCmbbxCOMPort);
             this.grpInterface.Controls.Add(this.radioCOM);
             this.grpInterface.Font = new System.Drawing.Font("Segoe UI", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             this.grpInterface.Location = new System.Drawing.Point(117, 66);
@@ -211,17 +211,17 @@ namespace GARVATRA.Forms
             this.grpInterface.TabStop = false;
             this.grpInterface.Text = "Interface";
             // 
-            // metroComboBox1
+            // metroCmbbxCOMPort
             // 
-            this.metroComboBox1.FormattingEnabled = true;
-            this.metroComboBox1.ItemHeight = 23;
-            this.metroComboBox1.Location = new System.Drawing.Point(6, 52);
-            this.metroComboBox1.Name = "metroComboBox1";
-            this.metroComboBox1.Size = new System.Drawing.Size(75, 29);
-            this.metroComboBox1.Style = MetroFramework.MetroColorStyle.Orange;
-            this.metroComboBox1.TabIndex = 2;
-            this.metroComboBox1.Theme = MetroFramework.MetroThemeStyle.Light;
-            this.metroComboBox1.UseSelectable = true;
+            this.metroCmbbxCOMPort.FormattingEnabled = true;
+            this.metroCmbbxCOMPort.ItemHeight = 23;
+            this.metroCmbbxCOMPort.Location = new System.Drawing.Point(6, 52);
+            this.metroCmbbxCOMPort.Name = "metroCmbbxCOMPort";
+            this.metroCmbbxCOMPort.Size = new System.Drawing.Size(75, 29);
+            this.metroCmbbxCOMPort.Style = MetroFramework.MetroColorStyle.Orange;
+            this.metroCmbbxCOMPort.TabIndex = 2;
+            this.metroCmbbxCOMPort.Theme = MetroFramework.MetroThemeStyle.Light;
+            this.metroCmbbxCOMPort.UseSelectable = true;
             // 
             // radioCOM
             // 
@@ -296,22 +296,22 @@ namespace GARVATRA.Forms
             this.lblCurrentTarget.TabIndex = 0;
             this.lblCurrentTarget.Text = "Current Target:";
             // 
-            // btnAddRng
+            // btnSearch
             // 
-            this.btnAddRng.ActiveControl = null;
-            this.btnAddRng.BackColor = System.Drawing.Color.White;
-            this.btnAddRng.Location = new System.Drawing.Point(374, 33);
-            this.btnAddRng.Name = "btnAddRng";
-            this.btnAddRng.Size = new System.Drawing.Size(96, 96);
-            this.btnAddRng.Style = MetroFramework.MetroColorStyle.Silver;
-            this.btnAddRng.TabIndex = 13;
-            this.btnAddRng.Text = "Search";
-            this.btnAddRng.Theme = MetroFramework.MetroThemeStyle.Dark;
-            this.btnAddRng.TileImage = ((System.Drawing.Image)(resources.GetObject("btnAddRng.TileImage")));
-            this.btnAddRng.TileImageAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.btnAddRng.UseSelectable = true;
-            this.btnAddRng.UseTileImage = true;
-            this.btnAddRng.Click += new System.EventHandler(this.btnAddRng_Click);
+            this.btnSearch.ActiveControl = null;
+            this.btnSearch.BackColor = System.Drawing.Color.White;
+            this.btnSearch.Location = new System.Drawing.Point(374, 33);
+            this.btnSearch.Name = "btnSearch";
+            this.btnSearch.Size = new System.Drawing.Size(96, 96);
+            this.btnSearch.Style = MetroFramework.MetroColorStyle.Silver;
+            this.btnSearch.TabIndex = 13;
+            this.btnSearch.Text = "Search";
+            this.btnSearch.Theme = MetroFramework.MetroThemeStyle.Dark;
+            this.btnSearch.TileImage = ((System.Drawing.Image)(resources.GetObject("btnSearch.TileImage")));
+            this.btnSearch.TileImageAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.btnSearch.UseSelectable = true;
+            this.btnSearch.UseTileImage = true;
+            this.btnSearch.Click += new System.EventHandler(this.btnSearch_Click);
             // 
             // frmAutoDetect
             // 
@@ -319,7 +319,7 @@ namespace GARVATRA.Forms
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(485, 182);
             this.ControlBox = false;
-            this.Controls.Add(this.btnAddRng);
+            this.Controls.Add(this.btnSearch);
             this.Controls.Add(this.grpStatus);
             this.Controls.Add(this.btnClose);
             this.Controls.Add(this.grpInterface);

@@ -28,7 +28,7 @@ namespace GARVATRA.Forms
             this.metroBtnClose = new MetroFramework.Controls.MetroButton();
             this.btnMinus = new MetroFramework.Controls.MetroButton();
             this.btnPlus = new MetroFramework.Controls.MetroButton();
-            this.updnInitSeconds = new MetroFramework.Controls.MetroTextBox();
+            this.updnHitsToDie = new MetroFramework.Controls.MetroTextBox();
             this.groupBox1.SuspendLayout();
             this.groupBox2.SuspendLayout();
             this.SuspendLayout();
@@ -170,38 +170,38 @@ namespace GARVATRA.Forms
             this.btnPlus.UseSelectable = true;
             this.btnPlus.Click += new System.EventHandler(this.btnPlus_Click);
             // 
-            // updnInitSeconds
+            // updnHitsToDie
             // 
-            this.updnInitSeconds.CustomButton.Image = null;
-            this.updnInitSeconds.CustomButton.Location = new System.Drawing.Point(102, 2);
-            this.updnInitSeconds.CustomButton.Name = "";
-            this.updnInitSeconds.CustomButton.Size = new System.Drawing.Size(25, 25);
-            this.updnInitSeconds.CustomButton.Style = MetroFramework.MetroColorStyle.Blue;
-            this.updnInitSeconds.CustomButton.TabIndex = 1;
-            this.updnInitSeconds.CustomButton.Theme = MetroFramework.MetroThemeStyle.Light;
-            this.updnInitSeconds.CustomButton.UseSelectable = true;
-            this.updnInitSeconds.CustomButton.Visible = false;
-            this.updnInitSeconds.FontSize = MetroFramework.MetroTextBoxSize.Medium;
-            this.updnInitSeconds.Lines = new string[] {
+            this.updnHitsToDie.CustomButton.Image = null;
+            this.updnHitsToDie.CustomButton.Location = new System.Drawing.Point(102, 2);
+            this.updnHitsToDie.CustomButton.Name = "";
+            this.updnHitsToDie.CustomButton.Size = new System.Drawing.Size(25, 25);
+            this.updnHitsToDie.CustomButton.Style = MetroFramework.MetroColorStyle.Blue;
+            this.updnHitsToDie.CustomButton.TabIndex = 1;
+            this.updnHitsToDie.CustomButton.Theme = MetroFramework.MetroThemeStyle.Light;
+            this.updnHitsToDie.CustomButton.UseSelectable = true;
+            this.updnHitsToDie.CustomButton.Visible = false;
+            this.updnHitsToDie.FontSize = MetroFramework.MetroTextBoxSize.Medium;
+            this.updnHitsToDie.Lines = new string[] {
         "1"};
-            this.updnInitSeconds.Location = new System.Drawing.Point(257, 82);
-            this.updnInitSeconds.MaxLength = 32767;
-            this.updnInitSeconds.Name = "updnInitSeconds";
-            this.updnInitSeconds.PasswordChar = '\0';
-            this.updnInitSeconds.ScrollBars = System.Windows.Forms.ScrollBars.None;
-            this.updnInitSeconds.SelectedText = "";
-            this.updnInitSeconds.SelectionLength = 0;
-            this.updnInitSeconds.SelectionStart = 0;
-            this.updnInitSeconds.ShortcutsEnabled = true;
-            this.updnInitSeconds.Size = new System.Drawing.Size(130, 30);
-            this.updnInitSeconds.Style = MetroFramework.MetroColorStyle.Orange;
-            this.updnInitSeconds.TabIndex = 18;
-            this.updnInitSeconds.Text = "1";
-            this.updnInitSeconds.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
-            this.updnInitSeconds.Theme = MetroFramework.MetroThemeStyle.Light;
-            this.updnInitSeconds.UseSelectable = true;
-            this.updnInitSeconds.WaterMarkColor = System.Drawing.Color.FromArgb(((int)(((byte)(109)))), ((int)(((byte)(109)))), ((int)(((byte)(109)))));
-            this.updnInitSeconds.WaterMarkFont = new System.Drawing.Font("Segoe UI", 12F, System.Drawing.FontStyle.Italic, System.Drawing.GraphicsUnit.Pixel);
+            this.updnHitsToDie.Location = new System.Drawing.Point(257, 82);
+            this.updnHitsToDie.MaxLength = 32767;
+            this.updnHitsToDie.Name = "updnHitsToDie";
+            this.updnHitsToDie.PasswordChar = '\0';
+            this.updnHitsToDie.ScrollBars = System.Windows.Forms.ScrollBars.None;
+            this.updnHitsToDie.SelectedText = "";
+            this.updnHitsToDie.SelectionLength = 0;
+            this.updnHitsToDie.SelectionStart = 0;
+            this.updnHitsToDie.ShortcutsEnabled = true;
+            this.updnHitsToDie.Size = new System.Drawing.Size(130, 30);
+            this.updnHitsToDie.Style = MetroFramework.MetroColorStyle.Orange;
+            this.updnHitsToDie.TabIndex = 18;
+            this.updnHitsToDie.Text = "1";
+            this.updnHitsToDie.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
+            this.updnHitsToDie.Theme = MetroFramework.MetroThemeStyle.Light;
+            this.updnHitsToDie.UseSelectable = true;
+            this.updnHitsToDie.WaterMarkColor = System.Drawing.Color.FromArgb(((int)(((byte)(109)))), ((int)(((byte)(109)))), ((int)(((byte)(109)))));
+            this.updnHitsToDie.WaterMarkFont = new System.Drawing.Font("Segoe UI", 12F, System.Drawing.FontStyle.Italic, System.Drawing.GraphicsUnit.Pixel);
             // 
             // frmModifyHitSettings
             // 
@@ -210,7 +210,7 @@ namespace GARVATRA.Forms
             this.ClientSize = new System.Drawing.Size(602, 169);
             this.Controls.Add(this.btnMinus);
             this.Controls.Add(this.btnPlus);
-            this.Controls.Add(this.updnInitSeconds);
+            this.Controls.Add(this.updnHitsToDie);
             this.Controls.Add(this.metroBtnClose);
             this.Controls.Add(this.metroBtnSet);
             this.Controls.Add(this.groupBox3);
@@ -241,6 +241,6 @@ namespace GARVATRA.Forms
         private MetroFramework.Controls.MetroButton metroBtnClose;
         private MetroFramework.Controls.MetroButton btnMinus;
         private MetroFramework.Controls.MetroButton btnPlus;
-        private MetroFramework.Controls.MetroTextBox updnInitSeconds;
+        private MetroFramework.Controls.MetroTextBox updnHitsToDie;
     }
 }

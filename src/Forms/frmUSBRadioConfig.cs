@@ -60,8 +60,8 @@ namespace GARVATRA.Forms
         /// </summary>
         private string ReadCurrentChannel()
         {
-            string        str1 = "";
-            string        str2 = clsCOMPort.CURR_CHAN_DEFAULT_TEXT;
+            string reply = "";
+            string channel = clsCOMPort.CURR_CHAN_DEFAULT_TEXT;
 
             try
             {
@@ -88,7 +88,7 @@ namespace GARVATRA.Forms
 
                 try
                 {
-                    str1 = port.port.ReadLine();
+                    reply = port.port.ReadLine();
                 }
                 catch (Exception ex)
                 {
@@ -97,12 +97,12 @@ namespace GARVATRA.Forms
 
                 // Only a reply starting with OK means command mode was entered. Any other reply
                 // skips the query, and the default text is returned.
-                if (str1.StartsWith("OK"))
+                if (reply.StartsWith("OK"))
                 {
                     port.SendPacket("ATHP\r");
                     try
                     {
-                        str2 = port.port.ReadLine();
+                        channel = port.port.ReadLine();
                     }
                     catch (Exception ex)
                     {
@@ -117,7 +117,7 @@ namespace GARVATRA.Forms
                     //drop ok
                     try
                     {
-                        str1 = port.port.ReadLine();
+                        reply = port.port.ReadLine();
                     }
                     catch (Exception)
                     {
@@ -130,7 +130,7 @@ namespace GARVATRA.Forms
                 Program.main_form.LogError(ex);
             }
 
-            return str2;
+            return channel;
         }
 
         /// <summary>

@@ -43,12 +43,12 @@ namespace GARVATRA.Panels
             // One add-range form is created here and reused by every add click.
             frmAddRange = new frmAddRange();
 
-            DataGridViewCheckBoxColumn checkColumn = new DataGridViewCheckBoxColumn();
-            DataGridViewCheckBoxColumn checkColumn2 = new DataGridViewCheckBoxColumn();
+            DataGridViewCheckBoxColumn programColumn = new DataGridViewCheckBoxColumn();
+            DataGridViewCheckBoxColumn liveColumn = new DataGridViewCheckBoxColumn();
             DataGridViewComboBoxColumn comboboxColumn = new DataGridViewComboBoxColumn();
 
-            checkColumn.Visible = false;
-            checkColumn2.Visible = false;
+            programColumn.Visible = false;
+            liveColumn.Visible = false;
 
             comboboxColumn.HeaderText = STR_COMPORT;
             // The port list is read once here. Ports that appear later are not offered until the
@@ -67,16 +67,16 @@ namespace GARVATRA.Panels
                 }
             }
 
-            checkColumn.Name = COL_PROGRAM;
-            checkColumn2.Name = COL_LIVE;
-            checkColumn.HeaderText = "Program Mode";
-            checkColumn2.HeaderText = "Live Mode";
+            programColumn.Name = COL_PROGRAM;
+            liveColumn.Name = COL_LIVE;
+            programColumn.HeaderText = "Program Mode";
+            liveColumn.HeaderText = "Live Mode";
 
             // This two-argument overload creates a text column whose Name is COL_RANGE_NAME. Every
             // name lookup below depends on that.
             this.metrodgvRanges.Columns.Add(COL_RANGE_NAME, STR_RANGE_NAME);
-            this.metrodgvRanges.Columns.Add(checkColumn);
-            this.metrodgvRanges.Columns.Add(checkColumn2);
+            this.metrodgvRanges.Columns.Add(programColumn);
+            this.metrodgvRanges.Columns.Add(liveColumn);
             this.metrodgvRanges.Columns.Add(COL_COLUMNS, STR_COLUMNS);
             this.metrodgvRanges.Columns.Add(comboboxColumn);
 
@@ -214,7 +214,7 @@ namespace GARVATRA.Panels
         /// </summary>
         /// <param name="sender"></param>
         /// <param name="e"></param>
-        private void metrodgvRanges_CellValueChanged_1(object sender, DataGridViewCellEventArgs e)
+        private void metrodgvRanges_CellValueChanged(object sender, DataGridViewCellEventArgs e)
         {
             int selectedRow = e.RowIndex;
             String comPort = null;
@@ -425,7 +425,7 @@ namespace GARVATRA.Panels
             this.metrodgvRanges.Style = MetroFramework.MetroColorStyle.Orange;
             this.metrodgvRanges.TabIndex = 0;
             this.metrodgvRanges.Theme = MetroFramework.MetroThemeStyle.Light;
-            this.metrodgvRanges.CellValueChanged += new System.Windows.Forms.DataGridViewCellEventHandler(this.metrodgvRanges_CellValueChanged_1);
+            this.metrodgvRanges.CellValueChanged += new System.Windows.Forms.DataGridViewCellEventHandler(this.metrodgvRanges_CellValueChanged);
             // 
             // imageList1
             // 

@@ -32,8 +32,8 @@ namespace GARVATRA.Tests
             TestSystem.Start();
             clsRange range = TestSystem.Range(null);
             frmAddTarget form = new frmAddTarget();
-            TextBox first = TestSystem.Field<TextBox>(form, "updnInitSecondsFirst");
-            TextBox last = TestSystem.Field<TextBox>(form, "updnInitSecondsLast");
+            TextBox first = TestSystem.Field<TextBox>(form, "updnFirstTarget");
+            TextBox last = TestSystem.Field<TextBox>(form, "updnLastTarget");
 
             last.Text = "5";
             first.Text = "3";
@@ -111,7 +111,7 @@ namespace GARVATRA.Tests
             TestSystem.Click(Panel(), "modifyHitSettingsToolStripMenuItem_Click");
             Form form = TestSystem.Field<Form>(Panel(), "frmModifyHitSettings");
             TestSystem.Field<RadioButton>(form, "radioDie").Checked = true;
-            TestSystem.Field<TextBox>(form, "updnInitSeconds").Text = "2";
+            TestSystem.Field<TextBox>(form, "updnHitsToDie").Text = "2";
             TestSystem.Click(form, "metroBtnSet_Click");
             form.Hide();
 
@@ -159,16 +159,16 @@ namespace GARVATRA.Tests
             form.RegisterCallback();
             TestSystem.Click(Panel(), "metroBtnAutoDetect_Click");
             Application.DoEvents();
-            TestSystem.Field<ComboBox>(form, "metroComboBox1").Text = "/dev/ttyGARVATRA_RADIO";
+            TestSystem.Field<ComboBox>(form, "metroCmbbxCOMPort").Text = "/dev/ttyGARVATRA_RADIO";
             Label current = TestSystem.Field<Label>(form, "lblTargetNum");
 
-            TestSystem.Click(form, "btnAddRng_Click");
+            TestSystem.Click(form, "btnSearch_Click");
             for (int wait = 0; wait < 500 && (current.Text == "---" || int.Parse(current.Text) < 5); wait++)
             {
                 Application.DoEvents();
                 Thread.Sleep(10);
             }
-            TestSystem.Click(form, "btnAddRng_Click");
+            TestSystem.Click(form, "btnSearch_Click");
             form.Hide();
 
             Assert.Equal("2", TestSystem.Field<Label>(form, "lblTargetsFound").Text);
@@ -187,7 +187,7 @@ namespace GARVATRA.Tests
             form.RegisterCallback();
             TestSystem.Click(Panel(), "metroBtnAutoDetect_Click");
             Application.DoEvents();
-            TestSystem.Field<ComboBox>(form, "metroComboBox1").Text = "/dev/ttyGARVATRA_RADIO";
+            TestSystem.Field<ComboBox>(form, "metroCmbbxCOMPort").Text = "/dev/ttyGARVATRA_RADIO";
             // The program shows the main window, so its handle exists.
             Assert.NotEqual(System.IntPtr.Zero, Program.main_form.Handle);
             Thread form_thread = Thread.CurrentThread;
@@ -195,13 +195,13 @@ namespace GARVATRA.Tests
             bool off_thread = false;
             Program.system.RegisterAutoDetectCallback((current, found) => { last = current; off_thread |= Thread.CurrentThread != form_thread; });
 
-            TestSystem.Click(form, "btnAddRng_Click");
+            TestSystem.Click(form, "btnSearch_Click");
             for (int wait = 0; wait < 500 && last < 5; wait++)
             {
                 Application.DoEvents();
                 Thread.Sleep(10);
             }
-            TestSystem.Click(form, "btnAddRng_Click");
+            TestSystem.Click(form, "btnSearch_Click");
             form.Hide();
 
             Assert.True(last >= 5);
