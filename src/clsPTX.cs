@@ -48,7 +48,7 @@ namespace GARVATRA {
 		private static clsAction ActionStateMachine(clsRange range, int seconds, ref clsPTX.rx_seq b_seq, ref byte[] ary, byte b) {
 			switch (b_seq) {
 			case clsPTX.rx_seq.B0:
-				if ((b & (byte)0xf0) == (byte)0xf0) {
+				if ((b & 0xf0) == 0xf0) {
 					ary = new byte[6];
 					ary[0] = b;
 					b_seq = clsPTX.rx_seq.B1;
@@ -56,7 +56,7 @@ namespace GARVATRA {
 				break;
 			case clsPTX.rx_seq.B1:
 				ary[1] = b;
-				if (ary[0] == (byte)0xf6) {
+				if (ary[0] == 0xf6) {
 					b_seq = clsPTX.rx_seq.B2;
 				} else {
 					b_seq = clsPTX.rx_seq.B0;
@@ -260,7 +260,7 @@ namespace GARVATRA {
 			this.curr_range = range;
 			byte[] buf;
 			byte num_pkts;
-			int incr;
+			int num_blocks;
 			ushort chksum;
 			clsProgramSequence seq = null;
 
@@ -290,17 +290,17 @@ namespace GARVATRA {
 				// Reads 257 bytes after the leading byte, which fills the first 258-byte block.
 				this.port.port.Read(buf, 1, CHKSUM_L_POS);
 
-				incr = (int)(buf[1]);
+				num_blocks = buf[1];
 
 				// The second byte gives the number of 258-byte blocks. Each block carries 256 data
 				// bytes and a big-endian checksum.
-				Array.Resize<byte>(ref buf, MAX_PKT_LEN * incr);
+				Array.Resize<byte>(ref buf, MAX_PKT_LEN * num_blocks);
 				chksum = clsCOMPort.GetChkSum(ref buf, 0, CHKSUM_H_POS);
 				if (chksum >> 8 == buf[CHKSUM_H_POS] && (chksum & 0x00ff) == buf[CHKSUM_L_POS]) {
 					// Everything is ok
 					port.port.Write("1");
 
-					for (int i = 1; i < incr; i++) {
+					for (int i = 1; i < num_blocks; i++) {
 						WaitForBytes(MAX_PKT_LEN);
 						this.port.port.Read(buf, i * MAX_PKT_LEN, MAX_PKT_LEN);
 						chksum = clsCOMPort.GetChkSum(ref buf, i * MAX_PKT_LEN, ((i + 1) * MAX_PKT_LEN) - 2);

@@ -91,8 +91,8 @@ namespace GARVATRA {
 				// The ushort sum wraps past 0xffff. The high byte is stored before the low byte.
 				chksum += send_pkt[i];
 			}
-			send_pkt[256] = (byte)(chksum >> 8);
-			send_pkt[257] = (byte)(chksum);
+			send_pkt[clsPTX.CHKSUM_H_POS] = (byte)(chksum >> 8);
+			send_pkt[clsPTX.CHKSUM_L_POS] = (byte)chksum;
 
 			return send_pkt;
 		}
@@ -133,7 +133,7 @@ namespace GARVATRA {
 			case PTX_CMDS.CHECK_PROG:
 				this.data = new byte[5];
 				this.len = 5;
-				this.data[0] = (byte)0x50; //'P'
+				this.data[0] = (byte)'P';
 				this.data[1] = (byte)slot_str[0];
 				this.data[2] = (byte)slot_str[1];
 				this.data[3] = 0x0d;

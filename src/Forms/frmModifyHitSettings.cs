@@ -51,18 +51,18 @@ namespace GARVATRA.Forms
 
             // The "Hits to Die" count comes from the text box; non-numeric text throws here,
             // before any target is changed.
-            int ddd = Convert.ToInt32(updnInitSeconds.Text);
+            int hits_to_die = Convert.ToInt32(updnHitsToDie.Text);
 
             // Only selected rows whose Type is PT61 are changed, and the rest are skipped. An
             // empty selection changes nothing.
             foreach (DataGridViewRow row in dgv.SelectedRows)
             {
-                if (clsTarget.GetTypeFromString(row.Cells["Type"].Value.ToString()) == clsTarget.TYPE.PT61)
+                if (clsTarget.GetTypeFromString(row.Cells[ucTargetConfig.COL_TGT_TYPE].Value.ToString()) == clsTarget.TYPE.PT61)
                 {
-                    targ_num = int.Parse(row.Cells["Number"].Value.ToString());
+                    targ_num = int.Parse(row.Cells[ucTargetConfig.COL_TGT_NUM].Value.ToString());
 
                     clsTargetPT61 targ61 = (clsTargetPT61)Program.system.GetTarget(clsTarget.TYPE.PT61, targ_num);
-                    targ61.SetHitSettings(style, sensitivity, ddd);
+                    targ61.SetHitSettings(style, sensitivity, hits_to_die);
                     Program.main_form.LogInfo("Changing hit settings on target: " + targ_num.ToString());
                 }
             }
@@ -76,25 +76,25 @@ namespace GARVATRA.Forms
 
         private void btnPlus_Click(object sender, EventArgs e)
         {
-            int ddd = Convert.ToInt32(updnInitSeconds.Text);
+            int hits_to_die = Convert.ToInt32(updnHitsToDie.Text);
 
             // Steps up only from 1 or more, so a value below 1 is left as it is.
-            if (ddd >= 1)
+            if (hits_to_die >= 1)
             {
-                ddd++;
-                updnInitSeconds.Text = Convert.ToString(ddd);
+                hits_to_die++;
+                updnHitsToDie.Text = Convert.ToString(hits_to_die);
             }
         }
 
         private void btnMinus_Click(object sender, EventArgs e)
         {
-            int ddd = Convert.ToInt32(updnInitSeconds.Text);
+            int hits_to_die = Convert.ToInt32(updnHitsToDie.Text);
 
             // Stops at 1, so the minus button never takes the count below 1.
-            if (ddd > 1)
+            if (hits_to_die > 1)
             {
-                ddd--;
-                updnInitSeconds.Text = Convert.ToString(ddd);
+                hits_to_die--;
+                updnHitsToDie.Text = Convert.ToString(hits_to_die);
             }
         }
     }

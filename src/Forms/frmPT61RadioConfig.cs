@@ -98,7 +98,7 @@ namespace GARVATRA.Forms
             OpenComPort();
 
             //Building command
-            command[0] = 246;
+            command[0] = (byte)clsPT61Packet.PT61_CMD.PGM_BY_SN;
             // The serial number is padded to six decimal digits and each digit pair is read as
             // hex, so 123456 becomes the bytes 0x12, 0x34, 0x56, and only those first three bytes
             // go into the frame.
@@ -179,7 +179,7 @@ namespace GARVATRA.Forms
             }
 
             //Building command
-            command[0] = 246;
+            command[0] = (byte)clsPT61Packet.PT61_CMD.PGM_BY_SN;
             Array.Copy(GetByteArray(nSN.ToString("D6")), 0, command, 1, 3);
             command[4] = 19;
             command[5] = byNewChan;

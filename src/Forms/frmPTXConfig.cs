@@ -32,7 +32,7 @@ namespace GARVATRA.Forms
 		private MetroButton metroBtnQueryDevice;
 		private MetroButton metroBtnClose;
 		private MetroButton metroBtnHitScores;
-		private Timer timer1;
+		private Timer timerAutoDetect;
 		private MetroComboBox metroCmbbxCOMPort;
 
 		public frmPTXConfig()
@@ -73,7 +73,7 @@ namespace GARVATRA.Forms
 				// Expects at least ten entries. A shorter array throws, is logged below, and
 				// leaves the lists partly filled. Slots show 1-based: empty at indexes 0 and 2
 				// gives "1,3".
-				for (int i = 0; i < 10; i++)
+				for (int i = 0; i < clsPTX.NUM_PROG_SLOTS; i++)
 				{
 					if (Slots[i] != null && Slots[i] != "")
 					{
@@ -161,7 +161,7 @@ namespace GARVATRA.Forms
 		{
 			if (m_AutoDetect)
 			{
-				timer1.Enabled = true;
+				timerAutoDetect.Enabled = true;
 				m_AutoDetect = false;
 			}
 		}
@@ -171,8 +171,7 @@ namespace GARVATRA.Forms
 			string found = "";
 			// The probe leaves the PTX on the port it had.
 			clsCOMPort ptx_port = Program.system.ptx.port;
-			var ttt = Program.system.GetCOMIF(p, COM_PORT_TYPE.NORMAL);
-			Program.system.ptx.SetPort(ttt);
+			Program.system.ptx.SetPort(Program.system.GetCOMIF(p, COM_PORT_TYPE.NORMAL));
 			// A 200 ms read timeout caps how long a port with no device stalls the scan.
 			Program.system.ptx.port.port.ReadTimeout = 200;
 			Program.system.ptx.port.port.WriteTimeout = 500;
@@ -206,11 +205,11 @@ namespace GARVATRA.Forms
 			Program.system.ptx.port.OpenPort();
 		}
 
-		private void timer1_Tick(object sender, EventArgs e)
+		private void timerAutoDetect_Tick(object sender, EventArgs e)
 		{
 			// Disabled first so the tick fires only once; the blocking port scan below would
 			// otherwise be re-entered on every interval.
-			timer1.Enabled = false;
+			timerAutoDetect.Enabled = false;
 			lblCommStatus.Text = "";
 			CloseComPort();
 			// Every listed port is probed. If several answer, the last one found ends up selected,
@@ -270,7 +269,7 @@ namespace GARVATRA.Forms
 			this.metroBtnQueryDevice = new MetroButton();
 			this.metroBtnClose = new MetroButton();
 			this.metroBtnHitScores = new MetroButton();
-			this.timer1 = new Timer(this.components);
+			this.timerAutoDetect = new Timer(this.components);
 			this.metroCmbbxCOMPort = new MetroComboBox();
 			this.SuspendLayout();
 			// 
@@ -402,9 +401,9 @@ namespace GARVATRA.Forms
 			this.metroBtnHitScores.UseSelectable = true;
 			this.metroBtnHitScores.Click += new EventHandler(this.metroBtnHitScores_Click);
 			// 
-			// timer1
+			// timerAutoDetect
 			// 
-			this.timer1.Tick += new EventHandler(this.timer1_Tick);
+			this.timerAutoDetect.Tick += new EventHandler(this.timerAutoDetect_Tick);
 			// 
 			// metroCmbbxCOMPort
 			// 

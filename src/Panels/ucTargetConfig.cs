@@ -20,9 +20,8 @@ namespace GARVATRA.Panels
         private frmModifyHitSettings frmModifyHitSettings;
         private IContainer components = null;
         /// <summary>
-        /// These are column keys, not header text. Handlers look cells up by these values, and
-        /// ModifyHitSettings uses the same literals "Type" and "Number", so renaming a key here
-        /// must be matched there.
+        /// These are column keys, not header text. Handlers here and in frmModifyHitSettings look
+        /// cells up by these values.
         /// </summary>
         public static readonly string COL_TGT_NUM = "Number";
         public static readonly string COL_TGT_TYPE = "Type";
@@ -76,8 +75,8 @@ namespace GARVATRA.Panels
                 view.Columns.Add(COL_TGT_TYPE, STR_TGT_TYPE);
                 view.Columns.Add(COL_TGT_NUM, STR_TGT_NUM);
                 view.Columns.Add(COL_TGT_SN, STR_TGT_SN);
-                view.Columns[COL_TGT_NUM].Width = 50;
-                view.Columns[COL_TGT_TYPE].Width = 50;
+                view.Columns[COL_TGT_NUM].Width = COL_TGT_NUM_WIDTH;
+                view.Columns[COL_TGT_TYPE].Width = COL_TGT_TYPE_WIDTH;
                 view.Columns[COL_TGT_SN].Width = COL_TGT_SN_WIDTH;
             }
         }
@@ -95,9 +94,9 @@ namespace GARVATRA.Panels
                 metroDgvFreeTargets.Rows.Add(new object[] { target.TargetType().ToString(), target.GetTargetNumber().ToString() });
             }
             metroDgvRangeTargets.Rows.Clear();
-            foreach (clsTarget target2 in Program.system.GetRangeByName(name).GetTargets())
+            foreach (clsTarget target in Program.system.GetRangeByName(name).GetTargets())
             {
-                metroDgvRangeTargets.Rows.Add(new object[] { target2.TargetType().ToString(), target2.GetTargetNumber().ToString() });
+                metroDgvRangeTargets.Rows.Add(new object[] { target.TargetType().ToString(), target.GetTargetNumber().ToString() });
             }
         }
 
@@ -129,9 +128,9 @@ namespace GARVATRA.Panels
                 {
                     foreach (DataGridViewRow row in this.curr_dgv.SelectedRows)
                     {
-                        clsTarget.TYPE typeFromString = clsTarget.GetTypeFromString(row.Cells[COL_TGT_TYPE].Value.ToString());
+                        clsTarget.TYPE type = clsTarget.GetTypeFromString(row.Cells[COL_TGT_TYPE].Value.ToString());
                         int num = int.Parse(row.Cells[COL_TGT_NUM].Value.ToString());
-                        Program.system.GetTarget(typeFromString, num).Interrogate();
+                        Program.system.GetTarget(type, num).Interrogate();
                     }
                 }
                 catch (Exception exception)
@@ -150,9 +149,9 @@ namespace GARVATRA.Panels
                 {
                     // Only PT61 rows are checked for a serial number. The first PT61 without one
                     // aborts before the dialog opens, so no selected target is changed.
-                    if (clsTarget.GetTypeFromString(row.Cells["Type"].Value.ToString()) == clsTarget.TYPE.PT61)
+                    if (clsTarget.GetTypeFromString(row.Cells[COL_TGT_TYPE].Value.ToString()) == clsTarget.TYPE.PT61)
                     {
-                        int num = int.Parse(row.Cells["Number"].Value.ToString());
+                        int num = int.Parse(row.Cells[COL_TGT_NUM].Value.ToString());
                         if (((clsTargetPT61) Program.system.GetTarget(clsTarget.TYPE.PT61, num)).GetSerialNumber() == null)
                         {
                             MessageBox.Show("Serial number required.  Must interrogate targets before changing hit settings.");
@@ -178,9 +177,9 @@ namespace GARVATRA.Panels
                 {
                     foreach (DataGridViewRow row in this.curr_dgv.SelectedRows)
                     {
-                        clsTarget.TYPE typeFromString = clsTarget.GetTypeFromString(row.Cells[COL_TGT_TYPE].Value.ToString());
+                        clsTarget.TYPE type = clsTarget.GetTypeFromString(row.Cells[COL_TGT_TYPE].Value.ToString());
                         int num = int.Parse(row.Cells[COL_TGT_NUM].Value.ToString());
-                        Program.system.RemoveTarget(typeFromString, num);
+                        Program.system.RemoveTarget(type, num);
                     }
                 }
                 catch (Exception exception)
@@ -217,17 +216,11 @@ namespace GARVATRA.Panels
                 {
                     foreach (clsTarget target in Program.system.GetRangeByName(metroCmbbxRanges.Text).GetFreeTargets())
                     {
-                        string typeString = target.TargetType().ToString();
-                        string str2 = target.GetTargetNumber().ToString();
-                        string serialNumberString = target.GetSerialNumberString();
-                        metroDgvFreeTargets.Rows.Add(new object[] { typeString, str2, serialNumberString });
+                        metroDgvFreeTargets.Rows.Add(new object[] { target.TargetType().ToString(), target.GetTargetNumber().ToString(), target.GetSerialNumberString() });
                     }
-                    foreach (clsTarget target2 in Program.system.GetRangeByName(metroCmbbxRanges.Text).GetTargets())
+                    foreach (clsTarget target in Program.system.GetRangeByName(metroCmbbxRanges.Text).GetTargets())
                     {
-                        string str4 = target2.TargetType().ToString();
-                        string str5 = target2.GetTargetNumber().ToString();
-                        string str6 = target2.GetSerialNumberString();
-                        metroDgvRangeTargets.Rows.Add(new object[] { str4, str5, str6 });
+                        metroDgvRangeTargets.Rows.Add(new object[] { target.TargetType().ToString(), target.GetTargetNumber().ToString(), target.GetSerialNumberString() });
                     }
                 }
             }
@@ -254,7 +247,7 @@ namespace GARVATRA.Panels
                 // ToList sorts the rows before any move. A number that cannot be parsed therefore
                 // throws before any target moves. Moves run in ascending target number: selecting
                 // 7, 2, 5 moves 2, then 5, then 7.
-                foreach (DataGridViewRow row in Enumerable.OrderBy<DataGridViewRow, int>(Enumerable.Cast<DataGridViewRow>(metroDgvFreeTargets.SelectedRows), row => Convert.ToInt32(row.Cells[1].Value.ToString())).ToList<DataGridViewRow>())
+                foreach (DataGridViewRow row in metroDgvFreeTargets.SelectedRows.Cast<DataGridViewRow>().OrderBy(row => Convert.ToInt32(row.Cells[1].Value.ToString())).ToList())
                 {
                     Program.system.MoveTargetToRange(row.Cells[0].Value.ToString(), int.Parse(row.Cells[1].Value.ToString()), metroCmbbxRanges.SelectedItem.ToString());
                 }
@@ -272,7 +265,7 @@ namespace GARVATRA.Panels
         {
             try
             {
-                foreach (DataGridViewRow row in Enumerable.OrderBy<DataGridViewRow, int>(Enumerable.Cast<DataGridViewRow>(metroDgvRangeTargets.SelectedRows), row => Convert.ToInt32(row.Cells[1].Value.ToString())).ToList<DataGridViewRow>())
+                foreach (DataGridViewRow row in metroDgvRangeTargets.SelectedRows.Cast<DataGridViewRow>().OrderBy(row => Convert.ToInt32(row.Cells[1].Value.ToString())).ToList())
                 {
                     string name = metroCmbbxRanges.SelectedItem.ToString();
                     Program.system.RemoveTargetFromRange(row.Cells[0].Value.ToString(), int.Parse(row.Cells[1].Value.ToString()), name);
@@ -291,7 +284,7 @@ namespace GARVATRA.Panels
             try
             {
                 // Unlike the single-move buttons, rows are taken in grid order without sorting.
-                foreach (DataGridViewRow row in (System.Collections.IEnumerable) metroDgvRangeTargets.Rows)
+                foreach (DataGridViewRow row in metroDgvRangeTargets.Rows)
                 {
                     string name = metroCmbbxRanges.SelectedItem.ToString();
                     Program.system.RemoveTargetFromRange(row.Cells[0].Value.ToString(), int.Parse(row.Cells[1].Value.ToString()), name);
@@ -309,7 +302,7 @@ namespace GARVATRA.Panels
         {
             try
             {
-                foreach (DataGridViewRow row in (System.Collections.IEnumerable) metroDgvFreeTargets.Rows)
+                foreach (DataGridViewRow row in metroDgvFreeTargets.Rows)
                 {
                     Program.system.MoveTargetToRange(row.Cells[0].Value.ToString(), int.Parse(row.Cells[1].Value.ToString()), metroCmbbxRanges.SelectedItem.ToString());
                 }
