@@ -108,12 +108,10 @@ namespace GARVATRA {
 				b = b_ary[offset];
 
 				action = ActionStateMachine(range, seconds, ref sequence, ref pkt, b);
+				offset++;
 				if (action != null) {
-					offset++;
 					return action;
 				}
-
-				offset++;
 			}
 
 			return null;
