@@ -49,9 +49,9 @@ namespace GARVATRA.Forms
 
             int sensitivity = metroTrackSensitivity.Value;
 
-            // The "Hits to Die" count comes from the text box; non-numeric text throws here,
-            // before any target is changed.
-            int hits_to_die = Convert.ToInt32(updnHitsToDie.Text);
+            // The "Hits to Die" count comes from the text box; a box that holds no whole number
+            // changes no target.
+            if (!int.TryParse(updnHitsToDie.Text, out int hits_to_die)) return;
 
             // Only selected rows whose Type is PT61 are changed, and the rest are skipped. An
             // empty selection changes nothing.
@@ -76,7 +76,7 @@ namespace GARVATRA.Forms
 
         private void btnPlus_Click(object sender, EventArgs e)
         {
-            int hits_to_die = Convert.ToInt32(updnHitsToDie.Text);
+            if (!int.TryParse(updnHitsToDie.Text, out int hits_to_die)) return;
 
             // Steps up only from 1 or more, so a value below 1 is left as it is.
             if (hits_to_die >= 1)
@@ -88,7 +88,7 @@ namespace GARVATRA.Forms
 
         private void btnMinus_Click(object sender, EventArgs e)
         {
-            int hits_to_die = Convert.ToInt32(updnHitsToDie.Text);
+            if (!int.TryParse(updnHitsToDie.Text, out int hits_to_die)) return;
 
             // Stops at 1, so the minus button never takes the count below 1.
             if (hits_to_die > 1)

@@ -39,8 +39,10 @@ namespace GARVATRA.Forms
                 }
             }
 
-            // The entered value is scaled by 10 before it is passed to Move, e.g. 3 becomes 30.
-            int speed = Convert.ToInt32(updnInitSpeed.Text) * 10;
+            // The entered value is scaled by 10 before it is passed to Move, e.g. 3 becomes 30. A
+            // box that holds no whole number moves nothing.
+            if (!int.TryParse(updnInitSpeed.Text, out int speed)) return;
+            speed *= 10;
 
             foreach (ListViewItem litem in this.ParentPanel.listviewTargets.SelectedItems)
             {
@@ -62,7 +64,7 @@ namespace GARVATRA.Forms
 
         private void btnPlus_Click(object sender, EventArgs e)
         {
-            int val = Convert.ToInt32(updnInitSpeed.Text);
+            if (!int.TryParse(updnInitSpeed.Text, out int val)) return;
 
             if (val >= 1)
             {
@@ -73,7 +75,7 @@ namespace GARVATRA.Forms
 
         private void btnMinus_Click(object sender, EventArgs e)
         {
-            int val = Convert.ToInt32(updnInitSpeed.Text);
+            if (!int.TryParse(updnInitSpeed.Text, out int val)) return;
 
             // Stops at 1, so the minus button never takes the speed below 1.
             if (val > 1)

@@ -216,8 +216,10 @@ namespace GARVATRA.Panels
             if (program == null) return;
 
             LOCATIONS dest = (LOCATIONS)Enum.Parse(typeof(LOCATIONS), metroCmbbxDest.Text);
-            // Entered as frmMoverLiveMove takes it: the value is scaled by 10.
-            int speed = Convert.ToInt32(metroTxtbxSpeed.Text) * 10;
+            // Entered as frmMoverLiveMove takes it: the value is scaled by 10, and a box that
+            // holds no whole number sets nothing.
+            if (!int.TryParse(metroTxtbxSpeed.Text, out int speed)) return;
+            speed *= 10;
 
             foreach (DataGridViewCell cell in metroDgvProgram.SelectedCells)
             {

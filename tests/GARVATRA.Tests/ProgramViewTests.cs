@@ -128,6 +128,10 @@ namespace GARVATRA.Tests
             TestSystem.Click(panel, "metroBtnPause_Click");
             Select(panel, 2, 2, 2, 0);
             TestSystem.Field<ComboBox>(panel, "metroCmbbxDest").SelectedItem = "POS_3";
+            // A speed box that holds no whole number sets no move.
+            TestSystem.Field<TextBox>(panel, "metroTxtbxSpeed").Text = "x";
+            TestSystem.Click(panel, "metroBtnMove_Click");
+            Assert.Empty(program.GetSecondActions(2));
             TestSystem.Field<TextBox>(panel, "metroTxtbxSpeed").Text = "2";
             TestSystem.Click(panel, "metroBtnMove_Click");
 

@@ -111,6 +111,10 @@ namespace GARVATRA.Tests
             TestSystem.Click(Panel(), "modifyHitSettingsToolStripMenuItem_Click");
             Form form = TestSystem.Field<Form>(Panel(), "frmModifyHitSettings");
             TestSystem.Field<RadioButton>(form, "radioDie").Checked = true;
+            // A hits box that holds no whole number sets nothing, and plus and minus leave it.
+            TestSystem.Field<TextBox>(form, "updnHitsToDie").Text = "";
+            foreach (string handler in new[] { "metroBtnSet_Click", "btnPlus_Click", "btnMinus_Click" }) TestSystem.Click(form, handler);
+            Assert.Empty(port.Sent);
             TestSystem.Field<TextBox>(form, "updnHitsToDie").Text = "2";
             TestSystem.Click(form, "metroBtnSet_Click");
             form.Hide();
