@@ -24,6 +24,13 @@ namespace GARVATRA
 
         public void Move(LOCATIONS dest, int speed)
         {
+            // With no port nothing is sent and the position is kept, as clsTargetPT61.DoAction
+            // logs for a PT-61.
+            if (comport == null)
+            {
+                Program.main_form.LogError("Error in clsTargetMover.Move() - ensure the COM port has been selected for this range.");
+                return;
+            }
             comport.SendPacket(new clsMoverPacket(target_number, dest, speed));
             // The direction state is set only when the position changes, so a move to the current
             // spot keeps the previous state.

@@ -174,6 +174,9 @@ namespace GARVATRA.Panels
 
         private void contextMoverMenuStrip_ItemClicked(object sender, ToolStripItemClickedEventArgs e)
         {
+            // The targets get the range's port and it is opened, as the PT-61 menu does.
+            OpenBT();
+
             // The move window is shown without blocking, so the refresh below runs before any move
             // is made.
             if (e.ClickedItem.Text == "Move")
