@@ -209,8 +209,13 @@ namespace GARVATRA {
 				tmp_pkt = null;
 
 				// A time change is written as a 0xfd marker with the seconds delta. For example,
-				// actions at 0, 3 and 10 produce deltas of 3 and 7. The byte cast wraps any gap
-				// over 255 seconds.
+				// actions at 0, 3 and 10 produce deltas of 3 and 7. A gap over 255 seconds, more
+				// than one byte holds, is written as markers of 255 first.
+				while (action.seconds - last_sec > 255) {
+					tmp_pkt = new byte[] { 0xfd, 255 };
+					last_sec += 255;
+					AddActionToArray(ref tmp_pkt, ref pkt, ref curr_pos);
+				}
 				if (action.seconds != last_sec) {
 					tmp_pkt = new byte[2];
 					tmp_pkt[0] = 0xfd;

@@ -65,10 +65,11 @@ namespace GARVATRA.Tests
             program.AddAction(new clsMoverAction(10, (clsTargetMover)range.GetTarget(2), 20, LOCATIONS.POS_HOME, LOCATIONS.POS_1));
             program.AddAction(new clsPT61Action(12, PT61(range, 0), ACTION.EDGE));
             program.AddAction(new clsRangeAction(range, ACTION.PAUSE, 13));
+            program.AddAction(new clsPT61Action(313, PT61(range, 1), ACTION.FOE));
 
-            // A mover action is not encoded: only its delay marker is.
-            Assert.Equal(new byte[] { 0xF2, 1, 0xFD, 3, 0xF0, 2, 0xFD, 7, 0xFD, 2, 0xF1, 1, 0xFD, 1, 0xFE, 1 },
-                program.GetPTXByteArray().Take(16));
+            // A mover action is not encoded: only its delay marker is. A 300-second gap is 255 + 45.
+            Assert.Equal(new byte[] { 0xF2, 1, 0xFD, 3, 0xF0, 2, 0xFD, 7, 0xFD, 2, 0xF1, 1, 0xFD, 1, 0xFE, 1, 0xFD, 255, 0xFD, 45, 0xF2, 2 },
+                program.GetPTXByteArray().Take(22));
         });
 
         [Fact]
