@@ -435,7 +435,7 @@ namespace GARVATRA
             this.metroToolTip1.SetToolTip(this.metroTileHelp, "Click here for manual and information.");
             this.metroTileHelp.UseSelectable = true;
             this.metroTileHelp.UseTileImage = true;
-            this.metroTileHelp.Click += new System.EventHandler(this.metroTile4_Click);
+            this.metroTileHelp.Click += new System.EventHandler(this.metroTileHelp_Click);
             // 
             // LockScreen
             // 

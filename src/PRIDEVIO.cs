@@ -606,7 +606,7 @@ namespace GARVATRA
                 Program.main_form.LogError(ex);
             }
         }
-        private void metroTile4_Click(object sender, EventArgs e)
+        private void metroTileHelp_Click(object sender, EventArgs e)
         {
             frmAbout.Show();
         }

@@ -103,7 +103,7 @@ namespace GARVATRA.Forms
             this.metroTrackSensitivity.Text = "metroTrackBar1";
             this.metroTrackSensitivity.Theme = MetroFramework.MetroThemeStyle.Light;
             this.metroTrackSensitivity.Value = 3;
-            this.metroTrackSensitivity.ValueChanged += new System.EventHandler(this.MetrotrackSensitivity_ValueChanged);
+            this.metroTrackSensitivity.ValueChanged += new System.EventHandler(this.metroTrackSensitivity_ValueChanged);
             // 
             // lblSensitivity
             // 

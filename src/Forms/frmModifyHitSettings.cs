@@ -24,7 +24,7 @@ namespace GARVATRA.Forms
             this.dgv = dgv;
         }
 
-        private void MetrotrackSensitivity_ValueChanged(object sender, EventArgs e)
+        private void metroTrackSensitivity_ValueChanged(object sender, EventArgs e)
         {
             lblSensitivity.Text = metroTrackSensitivity.Value.ToString();
         }

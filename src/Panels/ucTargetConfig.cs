@@ -340,7 +340,7 @@ namespace GARVATRA.Panels
             }
         }
 
-        private void metroDgvRangeTarget_MouseClick(object sender, MouseEventArgs e)
+        private void metroDgvRangeTargets_MouseClick(object sender, MouseEventArgs e)
         {
             if (e.Button == MouseButtons.Right)
             {
@@ -603,7 +603,7 @@ namespace GARVATRA.Panels
             this.metroDgvRangeTargets.Style = MetroFramework.MetroColorStyle.Silver;
             this.metroDgvRangeTargets.TabIndex = 15;
             this.metroDgvRangeTargets.Theme = MetroFramework.MetroThemeStyle.Light;
-            this.metroDgvRangeTargets.MouseClick += new System.Windows.Forms.MouseEventHandler(this.metroDgvRangeTarget_MouseClick);
+            this.metroDgvRangeTargets.MouseClick += new System.Windows.Forms.MouseEventHandler(this.metroDgvRangeTargets_MouseClick);
             // 
             // metroCmbbxRanges
             // 
