@@ -168,16 +168,16 @@ namespace GARVATRA
         // Updates the programs of every range program panel
         public void UpdatePrograms()
         {
-            foreach (ucRangeProgram range in listRangeProgramPanels)
+            foreach (ucRangeProgram rangePanel in listRangeProgramPanels)
             {
-                if (range.InvokeRequired)
+                if (rangePanel.InvokeRequired)
                 {
-                    VoidDelegate vdUpdate = new VoidDelegate(range.Update_Programs);
+                    VoidDelegate vdUpdate = new VoidDelegate(rangePanel.Update_Programs);
                     Invoke(vdUpdate);
                 }
                 else
                 {
-                    range.Update_Programs();
+                    rangePanel.Update_Programs();
                 }
             }
         }
@@ -240,16 +240,16 @@ namespace GARVATRA
         }
         public void UpdateLiveTargets()
         {
-            foreach (ucRangeLive range in listRangeLivePanels)
+            foreach (ucRangeLive rangePanel in listRangeLivePanels)
             {
-                range.UpdateTargets();
+                rangePanel.UpdateTargets();
             }
         }
         public void UpdateProgramTargets()
         {
-            foreach(ucRangeProgram range in listRangeProgramPanels)
+            foreach(ucRangeProgram rangePanel in listRangeProgramPanels)
             {
-                range.UpdateTargets();
+                rangePanel.UpdateTargets();
             }
         }
         public void UpdateTargets()
@@ -667,14 +667,12 @@ namespace GARVATRA
 
             int count = 0;
             // count for programs, red label
-            foreach (var items in Program.system.GetRangeNames())
+            foreach (var rangeName in Program.system.GetRangeNames())
             {
-                foreach (var ranges in Program.system.GetRangeByName(items).GetPrograms())
+                foreach (var program in Program.system.GetRangeByName(rangeName).GetPrograms())
                 {
                     count++;
-                    String textcount = count.ToString();
-
-                    labelPrgCnt.Text = textcount;
+                    labelPrgCnt.Text = count.ToString();
                     labelPrgCnt.Visible = true;
                     if (count > 9)
                     {
@@ -692,13 +690,11 @@ namespace GARVATRA
 
             }
             var number = 0;
-            foreach (var items in Program.system.GetRangeNames())
+            foreach (var rangeName in Program.system.GetRangeNames())
             {
 
                 number++;
-                String textnumber = number.ToString();
-
-                label1.Text = textnumber;
+                label1.Text = number.ToString();
                 label1.Visible = true;
                 if (number > 9)
                 {

@@ -624,12 +624,12 @@ namespace GARVATRA
                         //Name
                         line = tr.ReadLine();
                         split = line.Split(',');
-                        String name1 = split[1];
+                        String program_name = split[1];
                         //Seconds
                         line = tr.ReadLine();
                         split = line.Split(',');
                         int seconds = Convert.ToInt32(split[1]);
-                        clsProgramSequence progSeq = new clsProgramSequence(name1, seconds);
+                        clsProgramSequence progSeq = new clsProgramSequence(program_name, seconds);
 
                         for (int k = 0; k < seconds; k++)
                         {
@@ -791,9 +791,9 @@ namespace GARVATRA
                 // Target
                 //Line: A PT61 is defined by "PT61:" followed by <Target Number>
                 s.Append("Target," + num_of_targets.ToString() + "\r\n");
-                foreach (clsTarget target1 in range.GetTargets())
+                foreach (clsTarget range_target in range.GetTargets())
                 {
-                    s.Append(target1.TargetType().ToString() + ":" + target1.GetTargetNumber().ToString() + ",");
+                    s.Append(range_target.TargetType().ToString() + ":" + range_target.GetTargetNumber().ToString() + ",");
                 }
 
                 s.Remove(s.Length - 1, 1);    //Remove trailing comma
@@ -892,11 +892,11 @@ namespace GARVATRA
             // Look for program match based on name
             foreach (clsRange r in Program.system.ranges)
             {
-                foreach (clsProgramSequence program2 in r.GetPrograms())
+                foreach (clsProgramSequence prog in r.GetPrograms())
                 {
-                    if (program2.GetProgramName() == selection)
+                    if (prog.GetProgramName() == selection)
                     {
-                        program = program2;
+                        program = prog;
                         range = r;
                     }
                 }

@@ -166,12 +166,12 @@ namespace GARVATRA.Forms
 			}
 		}
 
-		private string CheckForPTX(string p)
+		private string CheckForPTX(string port_name)
 		{
 			string found = "";
 			// The probe leaves the PTX on the port it had.
 			clsCOMPort ptx_port = Program.system.ptx.port;
-			Program.system.ptx.SetPort(Program.system.GetCOMIF(p, COM_PORT_TYPE.NORMAL));
+			Program.system.ptx.SetPort(Program.system.GetCOMIF(port_name, COM_PORT_TYPE.NORMAL));
 			// A 200 ms read timeout caps how long a port with no device stalls the scan.
 			Program.system.ptx.port.port.ReadTimeout = 200;
 			Program.system.ptx.port.port.WriteTimeout = 500;
@@ -179,7 +179,7 @@ namespace GARVATRA.Forms
 			Program.system.ptx.port.OpenPort();
 			found = Program.system.ptx.IsPTXAttached();
 			if (found != "")
-				found = " (" + found + " on " + p + ")";
+				found = " (" + found + " on " + port_name + ")";
 			// Closed after probing so the next port can be tried; only the chosen port is
 			// reopened, by OpenComPort.
 			Program.system.ptx.port.ClosePort();
