@@ -45,21 +45,21 @@ namespace GARVATRA {
 		/// packet, and other bytes are skipped while waiting in B0. 0xf6 packets are 6 bytes long
 		/// and all others are 2.
 		/// </summary>
-		private static clsAction ActionStateMachine(clsRange range, int seconds, ref clsPTX.rx_seq b_seq, ref byte[] ary, byte b) {
+		private static clsAction ActionStateMachine(clsRange range, int seconds, ref rx_seq b_seq, ref byte[] ary, byte b) {
 			switch (b_seq) {
-			case clsPTX.rx_seq.B0:
+			case rx_seq.B0:
 				if ((b & 0xf0) == 0xf0) {
 					ary = new byte[6];
 					ary[0] = b;
-					b_seq = clsPTX.rx_seq.B1;
+					b_seq = rx_seq.B1;
 				}
 				break;
-			case clsPTX.rx_seq.B1:
+			case rx_seq.B1:
 				ary[1] = b;
 				if (ary[0] == 0xf6) {
-					b_seq = clsPTX.rx_seq.B2;
+					b_seq = rx_seq.B2;
 				} else {
-					b_seq = clsPTX.rx_seq.B0;
+					b_seq = rx_seq.B0;
 					// A second byte of 0xe7, or a first byte of 0xfd or 0xfe, makes the packet a
 					// range action. Everything else is treated as a PT61 target action.
 					if (ary[1] == 0xe7 || ary[0] == 0xfd || ary[0] == 0xfe) {
@@ -69,21 +69,21 @@ namespace GARVATRA {
 					}
 				}
 				break;
-			case clsPTX.rx_seq.B2:
+			case rx_seq.B2:
 				ary[2] = b;
-				b_seq = clsPTX.rx_seq.B3;
+				b_seq = rx_seq.B3;
 				break;
-			case clsPTX.rx_seq.B3:
+			case rx_seq.B3:
 				ary[3] = b;
-				b_seq = clsPTX.rx_seq.B4;
+				b_seq = rx_seq.B4;
 				break;
-			case clsPTX.rx_seq.B4:
+			case rx_seq.B4:
 				ary[4] = b;
-				b_seq = clsPTX.rx_seq.B5;
+				b_seq = rx_seq.B5;
 				break;
-			case clsPTX.rx_seq.B5:
+			case rx_seq.B5:
 				ary[5] = b;
-				b_seq = clsPTX.rx_seq.B0;
+				b_seq = rx_seq.B0;
 				return new clsPT61Action(ary, seconds);
 			}
 			return null;
@@ -240,7 +240,7 @@ namespace GARVATRA {
 
 				// Slots are polled one at a time. Each reply line is waited for up to the read
 				// timeout; a slot with no reply gets an empty status.
-				for (int i = 1; i <= clsPTX.NUM_PROG_SLOTS; i++) {
+				for (int i = 1; i <= NUM_PROG_SLOTS; i++) {
 					port.SendPacket(new clsPTXPacket(clsPTXPacket.PTX_CMDS.CHECK_PROG, i));
 					System.Threading.Thread.Sleep(50);
 					string str = port.ReadLine();

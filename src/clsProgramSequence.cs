@@ -312,10 +312,10 @@ namespace GARVATRA {
 			clsTargetAction rem_act = null;
 
 			if (target is clsTargetMover) {
-				foreach (clsTargetAction t_act in actions.OfType<clsMoverAction>()) {
+				foreach (clsMoverAction t_act in actions.OfType<clsMoverAction>()) {
 					if (target == t_act.target) {
 						actual_sec = t_act.seconds;
-						estimated_seconds = (int)Math.Ceiling(((clsMoverAction)t_act).GetEstTime());
+						estimated_seconds = (int)Math.Ceiling(t_act.GetEstTime());
 						// For example, a start at 10 with an estimated 2.3 s gives a ceiling of 3,
 						// so the move covers seconds 10 to 12.
 						end_sec = actual_sec + estimated_seconds - 1;

@@ -67,8 +67,7 @@ namespace GARVATRA
 
             if (target == null) return;
 
-            clsMainSystem.PacketDelegate pkt_handler = target.PacketHandler;
-            pkt_handler(pkt);
+            target.PacketHandler(pkt);
         }
 
         private void RegisterTarget(clsTarget target, clsMainSystem.PacketDelegate handler)

@@ -89,9 +89,9 @@ namespace GARVATRA
         public override void PacketHandler(clsPacket pkt)
         {
             byte[] ary = ((clsPT61Packet)pkt).GetByteArray();
-            if (ary[0] == 0xF4)   //serial number request
+            if (ary[0] == (byte)clsPT61Packet.PT61_CMD.RESP_SN)
             {
-                serial_number = new byte[3];
+                serial_number = new byte[SN_LENGTH];
                 serial_number[0] = ary[2];
                 serial_number[1] = ary[3];
                 serial_number[2] = ary[4];

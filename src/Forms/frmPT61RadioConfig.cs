@@ -70,7 +70,7 @@ namespace GARVATRA.Forms
                 hexstr = hexstr + string.Format("{0:x2}", b);
             }
 
-            return hexstr.ToString();
+            return hexstr;
         }
 
         //Reading current set channel of PT-61 radio

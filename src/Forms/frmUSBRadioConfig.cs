@@ -20,7 +20,7 @@ namespace GARVATRA.Forms
         {
             try
             {
-                port = port = Program.system.ptx.port;
+                port = Program.system.ptx.port;
 
                 foreach (string portName in SerialPort.GetPortNames())
                 {
