@@ -78,9 +78,9 @@ namespace GARVATRA {
 					}
 				}
 				// A later range action bounds the insert point too, keeping the list in time order.
-				clsAction later_range_act = actions.FirstOrDefault(a => a is clsRangeAction && a.seconds > new_act.seconds);
-				if (later_range_act != null && (min_index == -1 || actions.IndexOf(later_range_act) < min_index)) {
-					min_index = actions.IndexOf(later_range_act);
+				int later_range_index = actions.FindIndex(a => a is clsRangeAction && a.seconds > new_act.seconds);
+				if (later_range_index != -1 && (min_index == -1 || later_range_index < min_index)) {
+					min_index = later_range_index;
 				}
 			} else if (new_act is clsRangeAction) {
 				List<clsAction> rem_list;
