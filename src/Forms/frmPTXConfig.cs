@@ -171,12 +171,8 @@ namespace GARVATRA.Forms
 			string found = "";
 			// The probe leaves the PTX on the port it had.
 			clsCOMPort ptx_port = Program.system.ptx.port;
-			Program.system.ptx.SetPort(Program.system.GetCOMIF(port_name, COM_PORT_TYPE.NORMAL));
-			// A 200 ms read timeout caps how long a port with no device stalls the scan.
-			Program.system.ptx.port.port.ReadTimeout = 200;
-			Program.system.ptx.port.port.WriteTimeout = 500;
-			Program.system.ptx.port.port.NewLine = "\r";
-			Program.system.ptx.port.OpenPort();
+			// OpenComPort's 200 ms read timeout caps how long a port with no device stalls the scan.
+			OpenComPort(port_name);
 			found = Program.system.ptx.IsPTXAttached();
 			if (found != "")
 				found = " (" + found + " on " + port_name + ")";
